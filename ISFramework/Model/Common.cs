@@ -1,0 +1,8 @@
+namespace ISFramework.Model.Common
+{
+    /// <summary>Something that has a display name.</summary>
+    public interface INamed
+    {
+        string Name { get; }
+    }
+}
