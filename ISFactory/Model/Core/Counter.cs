@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using ISFramework.Model;
+
+namespace ISFactory.Model.Core
+{
+    /// <summary>A named running number.</summary>
+    public class Counter : Item<int>
+    {
+        public Counter()
+        {
+        }
+
+        public virtual string Name { get; set; }
+
+        public virtual string URI { get; set; }
+
+        public virtual int Value { get; set; }
+
+        public override string ToString()
+        {
+            return Name;
+        }
+    }
+}

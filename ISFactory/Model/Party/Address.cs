@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using ISFramework.Model;
+
+namespace ISFactory.Model.Party
+{
+    public class Address : Item<int>
+    {
+        public Address()
+        {
+        }
+
+        public virtual string Name { get; set; }
+
+        public virtual AddressType AddressType { get; set; }
+
+        public override string ToString()
+        {
+            return Name;
+        }
+    }
+}

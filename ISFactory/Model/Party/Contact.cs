@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using ISFramework.Model;
+
+namespace ISFactory.Model.Party
+{
+    public class Contact : Item<int>
+    {
+        public Contact()
+        {
+        }
+
+        public virtual string Name { get; set; }
+
+        public virtual ContactType ContactType { get; set; }
+
+        public override string ToString()
+        {
+            return Name;
+        }
+    }
+}
