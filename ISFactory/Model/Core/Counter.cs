@@ -1,15 +1,11 @@
-using System.Collections.Generic;
+using ISFactory.Model.Common;
 using ISFramework.Model;
 
 namespace ISFactory.Model.Core
 {
     /// <summary>A named running number.</summary>
-    public class Counter : Item<int>
+    public class Counter : Item<int>, ICodeListItem
     {
-        public Counter()
-        {
-        }
-
         public virtual string Name { get; set; }
 
         public virtual string URI { get; set; }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using ISFramework.Model;
 
 namespace ISFactory.Model.Core
@@ -6,10 +5,6 @@ namespace ISFactory.Model.Core
     /// <summary>A code of an owner in another system: CodeType is the owner kind, ValueType the code system.</summary>
     public class ExternalCode : Item<int>
     {
-        public ExternalCode()
-        {
-        }
-
         public virtual ExternalCodeType CodeType { get; set; }
 
         public virtual ExternalCodeType ValueType { get; set; }

@@ -1,14 +1,10 @@
-using System.Collections.Generic;
+using ISFactory.Model.Common;
 using ISFramework.Model;
 
 namespace ISFactory.Model.Core
 {
-    public class ExternalCodeType : Item<int>
+    public class ExternalCodeType : Item<int>, ICodeListItem
     {
-        public ExternalCodeType()
-        {
-        }
-
         public virtual string Name { get; set; }
 
         public virtual string URI { get; set; }

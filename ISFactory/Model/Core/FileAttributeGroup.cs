@@ -1,14 +1,9 @@
-using System.Collections.Generic;
 using ISFramework.Model;
 
 namespace ISFactory.Model.Core
 {
     public class FileAttributeGroup : Item<int>
     {
-        public FileAttributeGroup()
-        {
-        }
-
         public virtual string Name { get; set; }
 
         public override string ToString()

@@ -1,14 +1,9 @@
-using System.Collections.Generic;
 using ISFramework.Model;
 
 namespace ISFactory.Model.Party
 {
     public class Address : Item<int>
     {
-        public Address()
-        {
-        }
-
         public virtual string Name { get; set; }
 
         public virtual AddressType AddressType { get; set; }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using ISFramework.Model;
 
 namespace ISFactory.Model.Party
@@ -6,10 +5,6 @@ namespace ISFactory.Model.Party
     /// <summary>A relation of Company to CompanyRelated; Value is the code the related company is known by.</summary>
     public class CompanyToCompanyRelation : Item<int>
     {
-        public CompanyToCompanyRelation()
-        {
-        }
-
         public virtual Company Company { get; set; }
 
         public virtual Company CompanyRelated { get; set; }

@@ -1,13 +1,15 @@
-using System.Collections.Generic;
+using ISFactory.Model.Common;
 using ISFramework.Model;
 
 namespace ISFactory.Model.Party
 {
-    public class CompanyToCompanyRelationType : Item<int>
+    public class CompanyToCompanyRelationType : Item<int>, ICodeListItem
     {
-        public CompanyToCompanyRelationType()
-        {
-        }
+        /// <summary>The URI of the relation to a supplier.</summary>
+        public const string SupplierURI = "FirmaToFirmaRelationTypDodavatelURI";
+
+        /// <summary>The URI of the relation to a customer.</summary>
+        public const string CustomerURI = "FirmaToFirmaRelationTypOdberatelURI";
 
         public virtual string Name { get; set; }
 

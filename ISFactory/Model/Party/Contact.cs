@@ -1,14 +1,9 @@
-using System.Collections.Generic;
 using ISFramework.Model;
 
 namespace ISFactory.Model.Party
 {
     public class Contact : Item<int>
     {
-        public Contact()
-        {
-        }
-
         public virtual string Name { get; set; }
 
         public virtual ContactType ContactType { get; set; }

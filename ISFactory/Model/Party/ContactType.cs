@@ -1,14 +1,10 @@
-using System.Collections.Generic;
+using ISFactory.Model.Common;
 using ISFramework.Model;
 
 namespace ISFactory.Model.Party
 {
-    public class ContactType : Item<int>
+    public class ContactType : Item<int>, ICodeListItem
     {
-        public ContactType()
-        {
-        }
-
         public virtual string Name { get; set; }
 
         public virtual string URI { get; set; }

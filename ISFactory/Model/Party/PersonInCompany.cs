@@ -1,14 +1,9 @@
-using System.Collections.Generic;
 using ISFramework.Model;
 
 namespace ISFactory.Model.Party
 {
     public class PersonInCompany : Item<int>
     {
-        public PersonInCompany()
-        {
-        }
-
         public virtual Company Company { get; set; }
 
         public virtual Person Person { get; set; }

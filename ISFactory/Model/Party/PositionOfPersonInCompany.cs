@@ -1,14 +1,10 @@
-using System.Collections.Generic;
+using ISFactory.Model.Common;
 using ISFramework.Model;
 
 namespace ISFactory.Model.Party
 {
-    public class PositionOfPersonInCompany : Item<int>
+    public class PositionOfPersonInCompany : Item<int>, ICodeListItem
     {
-        public PositionOfPersonInCompany()
-        {
-        }
-
         public virtual string Name { get; set; }
 
         public virtual string URI { get; set; }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using ISFramework.Model;
 
 namespace ISFactory.Model.ProductionDescription
@@ -6,10 +5,6 @@ namespace ISFactory.Model.ProductionDescription
     /// <summary>A point where packages or products are registered; a point without a Machine is a store.</summary>
     public class RegistrationPoint : Item<string>
     {
-        public RegistrationPoint()
-        {
-        }
-
         public virtual string Name { get; set; }
 
         public virtual Machine Machine { get; set; }

@@ -15,10 +15,6 @@ namespace ISFactory.Model.ProductionDescription
 
         public virtual string Code { get; set; }
 
-        public virtual ToolType ToolType { get; set; }
-
-        public virtual ToolGroup ToolGroup { get; set; }
-
         public virtual IList<Tool> ParentTools { get; set; }
 
         public virtual IList<Tool> ChildTools { get; set; }

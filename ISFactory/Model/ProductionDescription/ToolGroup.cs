@@ -1,14 +1,9 @@
-using System.Collections.Generic;
 using ISFramework.Model;
 
 namespace ISFactory.Model.ProductionDescription
 {
     public class ToolGroup : Item<int>
     {
-        public ToolGroup()
-        {
-        }
-
         public virtual string Name { get; set; }
 
         public override string ToString()

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using ISFramework.Model;
 
 namespace ISFactory.Model.ScanProfiles
@@ -6,10 +5,6 @@ namespace ISFactory.Model.ScanProfiles
     /// <summary>One field of a scan profile: text read after Prefix, at most MaxLengthOfRead long.</summary>
     public class Operation : Item<int>
     {
-        public Operation()
-        {
-        }
-
         public virtual string Prefix { get; set; }
 
         public virtual int MaxLengthOfRead { get; set; }

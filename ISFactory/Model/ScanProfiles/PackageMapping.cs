@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using ISFramework.Model;
 
 namespace ISFactory.Model.ScanProfiles
@@ -6,10 +5,6 @@ namespace ISFactory.Model.ScanProfiles
     /// <summary>A package value a scanned field fills.</summary>
     public class PackageMapping : Item<int>
     {
-        public PackageMapping()
-        {
-        }
-
         public virtual string Name { get; set; }
 
         public override string ToString()

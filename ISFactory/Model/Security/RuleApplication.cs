@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using ISFramework.Model;
 
 namespace ISFactory.Model.Security
@@ -6,10 +5,6 @@ namespace ISFactory.Model.Security
     /// <summary>A right a rule grants, named after the security tag of a module or form.</summary>
     public class RuleApplication : Item<int>
     {
-        public RuleApplication()
-        {
-        }
-
         public virtual string Name { get; set; }
 
         public override string ToString()

@@ -1,0 +1,9 @@
+using ISFactory.Model.Core;
+using ISFramework.Data;
+
+namespace ISFactory.Data.Core
+{
+    public interface IFileAttributeDAO : IBaseDAO<FileAttribute, int>
+    {
+    }
+}

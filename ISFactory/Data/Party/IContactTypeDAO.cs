@@ -1,0 +1,9 @@
+using ISFactory.Model.Party;
+using ISFramework.Data;
+
+namespace ISFactory.Data.Party
+{
+    public interface IContactTypeDAO : IBaseDAO<ContactType, int>
+    {
+    }
+}
