@@ -1,0 +1,9 @@
+using ISFactory.Model.MaterialStock;
+using ISFramework.Data;
+
+namespace ISFactory.Data.MaterialStock
+{
+    public interface IBatchDAO : IBaseDAO<Batch, string>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using ISFactory.Model.ProductionPlanning;
+using ISFramework.Data;
+
+namespace ISFactory.Data.ProductionPlanning
+{
+    public interface IProjectDAO : IBaseDAO<Project, string>
+    {
+    }
+}

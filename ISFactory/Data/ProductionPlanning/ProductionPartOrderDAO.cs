@@ -1,0 +1,9 @@
+using ISFactory.Model.ProductionPlanning;
+using ISFramework.Data.Spring;
+
+namespace ISFactory.Data.ProductionPlanning
+{
+    public class ProductionPartOrderDAO : HibernateDAO<ProductionPartOrder, int>, IProductionPartOrderDAO
+    {
+    }
+}
