@@ -75,7 +75,7 @@ namespace ISFramework.Data.Spring
         public virtual T SaveOrUpdateAndReload(T entity)
         {
             T stored = Store(entity);
-            object key = Execute(session => session.GetIdentifier(stored));
+            object key = SessionFactory.GetClassMetadata(typeof(T)).GetIdentifier(stored);
             if (SessionScope.CurrentSession != null)
             {
                 SessionScope.CurrentSession.Refresh(stored);
