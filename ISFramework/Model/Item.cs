@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 
 namespace ISFramework.Model
 {
@@ -9,11 +10,14 @@ namespace ISFramework.Model
     [Serializable]
     public abstract class Item
     {
+        [Browsable(false)]
         public virtual bool IsNull { get; set; }
 
         /// <summary>The key as an object; null or the default value while the item is not stored.</summary>
+        [Browsable(false)]
         public abstract object KeyValue { get; }
 
+        [Browsable(false)]
         public virtual bool HasKey
         {
             get

@@ -17,7 +17,6 @@ namespace ISFramework.Windows.Controls
         public ISDatagridSupportUserControl()
         {
             dropDownList = new ISDropDownList();
-            dropDownList.DropDownStyle = ComboBoxStyle.DropDownList;
             dropDownList.Location = new Point(0, 2);
             dropDownList.Size = new Size(160, 23);
             Controls.Add(dropDownList);

@@ -39,6 +39,7 @@ namespace ISFramework.Windows.Controls
             IsSave = true;
             list = new ISDropDownList02();
             list.OwnerList = this;
+            list.DropDownStyle = ComboBoxStyle.DropDownList;
             list.Dock = DockStyle.Fill;
             relationButton = new Button();
             relationButton.Text = "...";

@@ -5,10 +5,15 @@ namespace ISFramework.Windows.Controls
 {
     /// <summary>
     /// The combo box inside an ISDropDownList. Its Tag is the owner's Tag, and it raises no selection events
-    /// while the owner suppresses them.
+    /// while the owner suppresses them. An item whose text is null (the null item) is shown as empty text.
     /// </summary>
     public class ISDropDownList02 : ComboBox
     {
+        public ISDropDownList02()
+        {
+            FormattingEnabled = true;
+        }
+
         internal ISDropDownList OwnerList { get; set; }
 
         public new object Tag
@@ -24,6 +29,15 @@ namespace ISFramework.Windows.Controls
                 {
                     base.Tag = value;
                 }
+            }
+        }
+
+        protected override void OnFormat(ListControlConvertEventArgs e)
+        {
+            base.OnFormat(e);
+            if (e.Value == null || e.Value.ToString() == null)
+            {
+                e.Value = string.Empty;
             }
         }
 

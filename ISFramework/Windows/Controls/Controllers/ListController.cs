@@ -20,10 +20,10 @@ namespace ISFramework.Windows.Controls.Controllers
         private OnButtonClickCompleteEventHandler onButtonClickComplete;
         private bool updateCollection;
 
+        /// <summary>A controller of the grid on that form; the form gives the grid its first fill once it is shown.</summary>
         public ListController(IBaseDAO dao, ISForm form)
         {
             BaseDAO = dao;
-            Form = form;
         }
 
         /// <summary>The source of the rows; null when they come from the grid's OnLoadAll or its collection.</summary>
@@ -68,8 +68,6 @@ namespace ISFramework.Windows.Controls.Controllers
                 }
             }
         }
-
-        protected ISForm Form { get; private set; }
 
         /// <summary>
         /// A list controller with button callbacks. onButtonClick adds parameters for the edit form before the
