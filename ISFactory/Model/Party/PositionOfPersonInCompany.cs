@@ -1,0 +1,17 @@
+using ISFactory.Model.Common;
+using ISFramework.Model;
+
+namespace ISFactory.Model.Party
+{
+    public class PositionOfPersonInCompany : Item<int>, ICodeListItem
+    {
+        public virtual string Name { get; set; }
+
+        public virtual string URI { get; set; }
+
+        public override string ToString()
+        {
+            return Name;
+        }
+    }
+}
