@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using ISFactory.Business.MaterialStock;
 using ISFactory.Data.MaterialStock;
 using ISFactory.Model.MaterialStock;
 using ISFactory.Model.ProductionDescription;
+using ISFramework.Windows.Controls.Graphics;
 using Xunit;
 using static ISFactory.Tests.Business.BusinessData;
 
@@ -23,7 +25,7 @@ namespace ISFactory.Tests.Business
             Get<IPackageDAO>("PackageDAO").SaveOrUpdate(package);
             MaterialBC materialBC = Get<MaterialBC>("MaterialBC");
             materialBC.RefreshReserveOnStock(package.Material);
-            materialBC.RefreshReserveOnStock((System.Collections.Generic.IList<Material>)null);
+            materialBC.RefreshReserveOnStock((IList<Material>)null);
 
             Assert.Equal(10, Get<IMaterialDAO>("MaterialDAO").LoadByKey(material.Key).ReserveOnStock);
         }
@@ -50,6 +52,25 @@ namespace ISFactory.Tests.Business
                 Assert.False(moved.IsForConsume);
             }
             Assert.Equal(new[] { 5, 4 }, batch.Package.Select(package => LoadPackage(package.Key).RemainingOnStock).OrderByDescending(units => units));
+        }
+
+        [Fact]
+        public void TheRemainingStockLineIsTheStockInLessTheConsumption()
+        {
+            DateTime day = new DateTime(2020, 1, 1);
+            List<PackageRegistrationPointPass> passes = new List<PackageRegistrationPointPass>
+            {
+                new PackageRegistrationPointPass { DateOfCreation = day, QuantityOfUnits = 10 },
+                new PackageRegistrationPointPass { DateOfCreation = day.AddDays(2), QuantityOfUnits = 3, IsForConsume = true },
+                new PackageRegistrationPointPass { DateOfCreation = day.AddDays(1), QuantityOfUnits = 5 }
+            };
+            PackageBC packageBC = Get<PackageBC>("PackageBC");
+
+            TimeLine stockIn = packageBC.GetTimeLineNaskladneni(passes);
+            TimeLine consumed = packageBC.GetTimeLinePruchodu(passes);
+            Assert.Equal(new[] { 10d, 15d }, stockIn.Points.Values);
+            Assert.Equal(new[] { 3d }, consumed.Points.Values);
+            Assert.Equal(new[] { 10d, 15d, 12d }, packageBC.CreateTimeLineZbyvajiciNaSklade(stockIn, consumed).Points.Values);
         }
     }
 }
