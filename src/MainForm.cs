@@ -7,7 +7,7 @@ using ISFactory.Data.Security;
 using ISFramework.Core;
 using ISFramework.Windows.Controls;
 using ISFramework.Windows.Forms;
-using Utils = ISFramework.Windows.Controls.Utils;
+using Utils = ISFramework.Windows.Controls.Utils.FormUtils;
 
 namespace ISFactory_nHib
 {

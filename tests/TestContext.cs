@@ -1,11 +1,15 @@
 using System.Collections;
+using ISFactory_nHib._Test;
 using ISFramework.Data;
 using Spring.Context;
 using Spring.Context.Support;
 
 namespace ISFactory.Tests
 {
-    /// <summary>The program's Spring context, built once for the test run from src/App.config, with the prefabricates created as at start.</summary>
+    /// <summary>
+    /// The program's Spring context, built once for the test run from src/App.config, seeded as src/Program.cs.cs
+    /// seeds it at start: every prefabricate, then the test filler.
+    /// </summary>
     public static class TestContext
     {
         private static readonly object sync = new object();
@@ -24,6 +28,12 @@ namespace ISFactory.Tests
                         foreach (DictionaryEntry item in context.GetObjectsOfType(typeof(IPrefabricates)))
                         {
                             ((IPrefabricates)item.Value).CreatePrefabricates();
+                        }
+                        Filler filler = (Filler)context.GetObject("TestFiller");
+                        if (!filler.DoFillDefault)
+                        {
+                            filler.DoFill = true;
+                            filler.FillIt();
                         }
                     }
                     return context;

@@ -23,8 +23,10 @@ using ISFactory.Data.Security;
 using ISFactory.Business.Production;
 using ISFactory.Business.Common;
 using ISFramework.Business;
+using ISFactory.Model.Production;
 
 namespace ISFactory_nHib._Test {
+    using Party = ISFactory.Model.Party.Party;
     public class Filler {
         public bool DoFill { get; set; }
         public bool DoFillDefault { get; set; }

@@ -139,7 +139,7 @@ namespace ISFactory.Tests.Framework
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                ISForm subForm = Application.OpenForms.OfType<ISForm>().FirstOrDefault(open => open != form);
+                ISForm subForm = Application.OpenForms.OfType<ISForm>().FirstOrDefault(open => open != form && open.Modal);
                 if (subForm == null)
                 {
                     return;

@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using ISFramework.Windows.Forms;
+
+namespace ISFactory.Tests.App
+{
+    /// <summary>Drives the program's windows under Xvfb: forms from the context as the menu opens them, modal windows answered in turn.</summary>
+    public static class Ui
+    {
+        /// <summary>The form registered under that name, with the given parameters, shown and loaded.</summary>
+        public static T Open<T>(string name, params object[] keysAndValues) where T : ISForm
+        {
+            T form = TestContext.Get<T>(name);
+            for (int i = 0; i < keysAndValues.Length; i += 2)
+            {
+                form.Parameters[keysAndValues[i]] = keysAndValues[i + 1];
+            }
+            form.Show();
+            Pump();
+            return form;
+        }
+
+        /// <summary>Runs the message loop until it is idle.</summary>
+        public static void Pump()
+        {
+            for (int i = 0; i < 5; i++)
+            {
+                Application.DoEvents();
+            }
+        }
+
+        /// <summary>The control of that name on the form (designer fields are private).</summary>
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// Runs the action; every window that opens modally meanwhile (a dialog, a message box) goes to the next handler,
+        /// and is closed when none is left. Returns the modal windows in the order they opened.
+        /// </summary>
+        public static List<Form> WhileModal(Action action, params Action<Form>[] handlers)
+        {
+            Queue<Action<Form>> queue = new Queue<Action<Form>>(handlers);
+            List<Form> opened = new List<Form>();
+            HashSet<Form> known = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                Form modal = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal && form.Visible && !known.Contains(form));
+                if (modal == null)
+                {
+                    return;
+                }
+                known.Add(modal);
+                opened.Add(modal);
+                timer.Stop();
+                Pump();
+                if (queue.Count > 0) queue.Dequeue()(modal); else modal.Close();
+                timer.Start();
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return opened;
+        }
+    }
+}
