@@ -194,9 +194,8 @@ namespace ISFactory_nHib.Vyroba
         /// </summary>
         void UpdateProductionWorkFlow()
         {
-            // The plan checked and produced here is the grid's first row, while the dialog
-            // receives the controller's bound entity.
-            ProductionPlan productionPlan = isDataGridView.GetFirstRow<ProductionPlan>();
+            // The plan checked and produced here is the selected row, the plan the dialog receives.
+            ProductionPlan productionPlan = isDataGridView.GetSelectedRowValue<ProductionPlan>();
             // Stock is checked again before the dialog opens, because stock may have changed since
             // the plan was bound.
             ProductionWorkFlowBC.UpdateProductionWorkFlowResult result =
