@@ -42,6 +42,42 @@ namespace ISFactory.Tests.App
             return new[] { first, second };
         }
 
+        /// <summary>An order of the project created at that time, with one open line of that quantity for each part.</summary>
+        private static Order NewOrder(Project project, DateTime created, bool completed, params Tuple<ProductionPart, int>[] lines)
+        {
+            Order order = Get<IOrderDAO>("OrderDAO").SaveOrUpdateAndReload(new Order { Project = project, DateOfCreation = created, Completed = completed });
+            foreach (Tuple<ProductionPart, int> line in lines)
+            {
+                Get<IProductionPartOrderDAO>("ProductionPartOrderDAO").SaveOrUpdate(new ProductionPartOrder { Order = order, ProductionPart = line.Item1, Quantity = line.Item2 });
+            }
+            return Get<IOrderDAO>("OrderDAO").LoadByKey(order.Key);
+        }
+
+        /// <summary>A produced batch of the part, not yet assigned to an order line.</summary>
+        private static ProductionPartNumber Produced(ProductionPart part, int quantity)
+        {
+            return Get<IProductionPartNumberDAO>("ProductionPartNumberDAO").SaveOrUpdateAndReload(new ProductionPartNumber { ProductionPart = part, QuantityOfProduced = quantity });
+        }
+
+        /// <summary>Shows the line on the detail tab, as a click on its row and then on the tab does.</summary>
+        private static void ShowLine(UncompletedOrderEdit form, ProductionPartOrder line)
+        {
+            TabControl tabs = Ui.Find<TabControl>(form, "tabControl1");
+            tabs.SelectedIndex = 0;
+            Ui.Pump();
+            Select(Ui.Find<ISDataGridView>(form, "ProductionPartOrdersISDataGridView"), line);
+            tabs.SelectedIndex = 1;
+            Ui.Pump();
+        }
+
+        /// <summary>Assigns the batch to the line shown on the detail tab, as a click on its row and on Add does.</summary>
+        private static void Assign(UncompletedOrderEdit form, ProductionPartNumber number)
+        {
+            Select(Ui.Find<ISDataGridView>(form, "UnAssignedPartNumbersISDataGridView"), number);
+            Ui.Find<Button>(form, "VyrabenyDilAddButton").PerformClick();
+            Ui.Pump();
+        }
+
         [Fact]
         public void ProductionPlanList_ProducesTheQuantityEnteredInTheDialogForTheSelectedPlan()
         {
@@ -77,6 +113,80 @@ namespace ISFactory.Tests.App
 
             Assert.IsNotType<ProductionDataEntry>(message);
             Assert.Null(LoadPlan(plans[1].Key).ProductionPartNumber);
+        }
+        [Fact]
+        public void OrderLists_ShowTheUncompletedOrCompletedOrdersOfTheProjectAndDatesAndEditOpensTheOrder()
+        {
+            Project project = Get<IProjectDAO>("ProjectDAO").SaveOrUpdateAndReload(new Project { Code = NewKey("PRJ") });
+            NewOrder(project, DateTime.Now.AddDays(-10), false);
+            Order recent = NewOrder(project, DateTime.Now, false);
+            Order completed = NewOrder(project, DateTime.Now, true);
+
+            foreach (Tuple<string, Order> list in new[] { Tuple.Create("UncompletedOrderList", recent), Tuple.Create("CompletedOrderList", completed) })
+            {
+                ISFramework.Windows.Forms.ISForm form = Ui.Open<ISFramework.Windows.Forms.ISForm>(list.Item1);
+                Ui.Find<ISDropDownList>(form, "ProjectISDropDownList").SelectedItem = project;
+                Ui.Find<ISDateTimePicker>(form, "DateFromISDateTimePicker").FormParameterValue = DateTime.Now.AddDays(-2);
+                Ui.Find<Button>(form, "FilterButton").PerformClick();
+                ISDataGridView grid = Ui.Find<ISDataGridView>(form, "isDataGridView");
+                Assert.Equal(new[] { list.Item2 }, grid.Rows.Cast<DataGridViewRow>().Select(row => row.DataBoundItem).ToArray());
+
+                Select(grid, list.Item2);
+                string shown = null;
+                Ui.WhileModal(Ui.Find<ButtonsListUserControl>(form, "buttonsListUserControl").EditButton.PerformClick,
+                    edit => { shown = ((UncompletedOrderEdit)edit).Controls.Find("KeyISTextBox", true).Single().Text; edit.Close(); });
+                form.Close();
+                Assert.Equal(list.Item2.Number, shown);
+            }
+        }
+
+        [Fact]
+        public void UncompletedOrderEdit_AssignsABatchToTheSelectedLineWhichIsThenProducedAndRemovesItAgain()
+        {
+            ProductionPart part = Part();
+            Order order = NewOrder(null, DateTime.Now, false, Tuple.Create(Part(), 1), Tuple.Create(part, 5));
+            ProductionPartOrder line = order.ProductionPartOrders[1];
+            ProductionPartNumber number = Produced(part, 5);
+            UncompletedOrderEdit form = Ui.Open<UncompletedOrderEdit>("UncompletedOrderEdit", "EditedObject", order);
+
+            ShowLine(form, line);
+            Assign(form, number);
+            Assert.Equal(line, Get<IProductionPartNumberDAO>("ProductionPartNumberDAO").LoadByKey(number.Key).ProductionPartOrder);
+            Assert.True(Ui.Find<ISCheckBox>(form, "CompletedItemISCheckBox").Checked);
+            Assert.Equal("5", Ui.Find<ISTextBox>(form, "RealQuantityISTextBox").Text);
+
+            Select(Ui.Find<ISDataGridView>(form, "AssignedPartNumbersISDataGridView"), number);
+            Ui.Find<Button>(form, "VyrabenyDilRemoveButton").PerformClick();
+            Ui.Pump();
+            Assert.Equal("0", Ui.Find<ISTextBox>(form, "RealQuantityISTextBox").Text);
+            form.Close();
+            Assert.Null(Get<IProductionPartNumberDAO>("ProductionPartNumberDAO").LoadByKey(number.Key).ProductionPartOrder);
+        }
+
+        [Fact]
+        public void UncompletedOrderEdit_RefusesToCompleteTheOrderWhileALineIsOpenThenCompletesIt()
+        {
+            ProductionPart first = Part(), second = Part();
+            Order order = NewOrder(null, DateTime.Now, false, Tuple.Create(first, 2), Tuple.Create(second, 2));
+            ProductionPartNumber[] numbers = { Produced(first, 2), Produced(second, 2) };
+            UncompletedOrderEdit form = Ui.Open<UncompletedOrderEdit>("UncompletedOrderEdit", "EditedObject", order);
+            ISCheckBox completed = Ui.Find<ISCheckBox>(form, "OrderCompletedISCheckBox");
+            Button save = Ui.Find<ButtonsEditUserControl>(form, "OrderButtonsEditUserControl").SaveButton;
+
+            ShowLine(form, order.ProductionPartOrders[0]);
+            Assign(form, numbers[0]);
+            ShowLine(form, order.ProductionPartOrders[0]);
+            completed.Checked = true;
+            Assert.Single(Ui.WhileModal(save.PerformClick));
+            Assert.False(Get<IOrderDAO>("OrderDAO").LoadByKey(order.Key).Completed);
+
+            ShowLine(form, order.ProductionPartOrders[1]);
+            Assign(form, numbers[1]);
+            ShowLine(form, order.ProductionPartOrders[1]);
+            completed.Checked = true;
+            Assert.Empty(Ui.WhileModal(save.PerformClick));
+            form.Close();
+            Assert.True(Get<IOrderDAO>("OrderDAO").LoadByKey(order.Key).Completed);
         }
     }
 }
