@@ -18,8 +18,16 @@ using Utils = ISFactory.Business.Common.Utils;
 namespace ISFactory.Tests.App
 {
     /// <summary>The shop-floor production and expedition forms, opened as the menu opens them.</summary>
-    public class ProductionAndExpeditionFormsTests
+    public class ProductionAndExpeditionFormsTests : IDisposable
     {
+        private readonly RegistrationPoint workstationPoint = Utils.RegistrationPoint;
+
+        /// <summary>The workstation's registration point goes back to what it was before the test.</summary>
+        public void Dispose()
+        {
+            Utils.RegistrationPoint = workstationPoint;
+        }
+
         /// <summary>Makes the row showing that object the selected one, as a click on it does.</summary>
         private static void Select(DataGridView grid, object value)
         {
@@ -114,6 +122,7 @@ namespace ISFactory.Tests.App
             Assert.IsNotType<ProductionDataEntry>(message);
             Assert.Null(LoadPlan(plans[1].Key).ProductionPartNumber);
         }
+
         [Fact]
         public void OrderLists_ShowTheUncompletedOrCompletedOrdersOfTheProjectAndDatesAndEditOpensTheOrder()
         {
