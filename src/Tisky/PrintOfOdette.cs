@@ -188,6 +188,14 @@ namespace ISFactory_nHib.Tisky
             return Parameters;
         }
 
+        // Mend (decision 8): nothing called PrintContainer_OnPrint(); the Tisk button prints its values on the label printer.
+        private void TiskButton_Click(object sender, EventArgs e)
+        {
+            System.Collections.Generic.Dictionary<string, string> values = new System.Collections.Generic.Dictionary<string, string>();
+            foreach (DictionaryEntry entry in PrintContainer_OnPrint()) values[(string)entry.Key] = Convert.ToString(entry.Value);
+            ((ISFramework.Windows.Controls.Interface.IPrint)Spring.Context.Support.ContextRegistry.GetContext().GetObject("LabelPrinter")).Print(values);
+        }
+
 
         protected override void Dispose(bool disposing)
         {
@@ -457,6 +465,7 @@ namespace ISFactory_nHib.Tisky
             this.TiskButton.TabIndex = 999;
             this.TiskButton.Text = "Tisk";
             this.TiskButton.UseVisualStyleBackColor = true;
+            this.TiskButton.Click += TiskButton_Click;
             // 
             // PrintOfOdette
             // 
