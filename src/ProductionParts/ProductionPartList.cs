@@ -318,7 +318,8 @@ namespace ISFactory_nHib.ProductionParts
             // 
             // ExterniKodISTextBox
             // 
-            this.ExterniKodISTextBox.FormParameterName = "KeyExterni";
+            // Mended: the filter goes through the part's external codes; the old name "KeyExterni" named no property.
+            this.ExterniKodISTextBox.FormParameterName = "ExternalCodes.Value";
             this.ExterniKodISTextBox.FormParameterValue = "";
             this.ExterniKodISTextBox.FormParameterValueExactMatch = false;
             this.ExterniKodISTextBox.FormParameterValueExactMatchWithNull = false;
