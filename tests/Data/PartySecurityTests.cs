@@ -117,11 +117,19 @@ namespace ISFactory.Tests
         public void CompanyBC_ListsSuppliersAndCustomersAndFindsTheRelationOfTheHomeCompany()
         {
             Company supplier, customer;
+            Company seededHome = Utils.HomeCompany;
             Utils.HomeCompany = SaveHomeWithRelations(out supplier, out customer);
-            CompanyBC companyBC = TestContext.Get<CompanyBC>("CompanyBC");
-            Assert.Equal(new[] { supplier }, companyBC.GetRelatedSuppliersFromOfCompany().Cast<Company>());
-            Assert.Equal(new[] { customer }, companyBC.GetRelatedCustomersOfHomeCompany().Cast<Company>());
-            Assert.Equal("C1", companyBC.GetCompanyToCompanyRelationOfHomeCompany(customer).Value);
+            try
+            {
+                CompanyBC companyBC = TestContext.Get<CompanyBC>("CompanyBC");
+                Assert.Equal(new[] { supplier }, companyBC.GetRelatedSuppliersFromOfCompany().Cast<Company>());
+                Assert.Equal(new[] { customer }, companyBC.GetRelatedCustomersOfHomeCompany().Cast<Company>());
+                Assert.Equal("C1", companyBC.GetCompanyToCompanyRelationOfHomeCompany(customer).Value);
+            }
+            finally
+            {
+                Utils.HomeCompany = seededHome;
+            }
         }
 
         [Fact]
