@@ -87,7 +87,7 @@ namespace ISFactory_nHib.Party
 			this.PersonISDropDownList.EditFormID = null;
 			this.PersonISDropDownList.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.PersonISDropDownList.FormattingEnabled = true;
-			this.PersonISDropDownList.FormParameterName = "Osoba";
+			this.PersonISDropDownList.FormParameterName = "Person";
 			this.PersonISDropDownList.FormParameterValue = null;
 			this.PersonISDropDownList.FormParameterValueExactMatch = true;
 			this.PersonISDropDownList.FormParameterValueExactMatchWithNull = false;
