@@ -129,8 +129,13 @@ namespace ISFramework.Windows.Controls.Controllers
             BindControls();
         }
 
+        /// <summary>Binds the entity; a re-bind of the entity shown keeps the input not yet saved (it is copied into the entity first).</summary>
         public void Bind(T entity)
         {
+            if (bound && ReferenceEquals(entity, Entity))
+            {
+                KeepInput();
+            }
             bound = true;
             Entity = entity;
             IsNew = !HasKey(entity);
@@ -245,6 +250,21 @@ namespace ISFramework.Windows.Controls.Controllers
                 if (bindable.IsLoad && !string.IsNullOrEmpty(bindable.FormParameterName))
                 {
                     bindable.FormParameterValue = PropertyPath.GetValue(Entity, bindable.FormParameterName);
+                }
+            }
+        }
+
+        /// <summary>Copies the savable controls into Entity without checks; a value that does not fit its property is skipped.</summary>
+        private void KeepInput()
+        {
+            foreach (IBindable bindable in bindables.Where(b => b.IsSave && !string.IsNullOrEmpty(b.FormParameterName) && !(b is ISDataGridView)))
+            {
+                try
+                {
+                    PropertyPath.SetValue(Entity, bindable.FormParameterName, bindable.FormParameterValue);
+                }
+                catch (Exception exception) when (exception is FormatException || exception is InvalidCastException || exception is OverflowException)
+                {
                 }
             }
         }
