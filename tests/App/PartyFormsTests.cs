@@ -111,7 +111,10 @@ namespace ISFactory.Tests.App
                 });
                 Ui.WhileModal(ListButtons(edit, "RelatedFirmyListUserControl").NewButton.PerformClick, relation =>
                 {
-                    Ui.Find<ISDropDownList>(relation, "FirmaRelatedISDropDownList").SelectedItem = related;
+                    ISDropDownList companies = Ui.Find<ISDropDownList>(relation, "FirmaRelatedISDropDownList");
+                    Button listButton = companies.Controls.OfType<Button>().Single();
+                    Assert.IsType<CompanyList>(Ui.WhileModal(listButton.PerformClick).Single());
+                    companies.SelectedItem = related;
                     Ui.Find<ISDropDownList>(relation, "RelationTypeISDropDownList").SelectedItem = supplier;
                     Ui.Find<ISTextBox>(relation, "ValueISTextBox").Text = "code 1";
                     SaveAndClose(relation);
