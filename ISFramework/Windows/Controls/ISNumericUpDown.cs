@@ -19,7 +19,12 @@ namespace ISFramework.Windows.Controls
 
         public object FormParameterValue
         {
-            get { return Value; }
+            get
+            {
+                // Mono does not always take typed text into Value before the control validates; take it now.
+                ValidateEditText();
+                return Value;
+            }
             set
             {
                 decimal number = value == null ? 0m : Convert.ToDecimal(value);
