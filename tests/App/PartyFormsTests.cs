@@ -277,8 +277,8 @@ namespace ISFactory.Tests.App
                 Assert.False(preset.Enabled);
                 Assert.Equal(profile, preset.FormParameterValue);
                 Ui.Find<ISTextBox>(edit, "PrefixISTextBox").Text = "Q";
-                Ui.Find<ISNumericUpDown>(edit, "MaxLengthOfReadISNumericUpDown").Value = 12;
-                Ui.Find<ISNumericUpDown>(edit, "IndexOfISNumericUpDown").Value = 1;
+                Ui.Find<ISNumericUpDown>(edit, "MaxLengthOfReadISNumericUpDown").Text = "12";
+                Ui.Find<ISNumericUpDown>(edit, "IndexOfISNumericUpDown").Text = "1";
                 Ui.Find<ISDropDownList>(edit, "PackageMappingISDropDownList").SelectedItem = mapping;
                 SaveAndClose(edit);
             });
