@@ -79,7 +79,7 @@ namespace ISFactory.Tests.App
         private static string[] Answering(Action action)
         {
             Func<string, string, MessageBoxButtons, DialogResult> showMessage = FormUtils.ShowMessage;
-            var messages = new System.Collections.Generic.List<string>();
+            System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
             FormUtils.ShowMessage = (text, caption, buttons) => { messages.Add(text); return DialogResult.Yes; };
             try
             {
@@ -136,7 +136,7 @@ namespace ISFactory.Tests.App
             Ui.Find<ISDropDownList>(list, "RelationTypeISDropDownList").SelectedItem = null;
             Filter(list);
             Select(list, "isDataGridView", created);
-            Answering(ListButtons(list).DeleteButton.PerformClick);
+            Assert.Single(Answering(ListButtons(list).DeleteButton.PerformClick));
             Assert.Equal(new[] { tag + " related" }, Names<Company>(list, company => company.Name));
             Assert.Null(CompanyDAO.LoadByKey(created.Key));
             list.Close();
