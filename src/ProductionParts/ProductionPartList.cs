@@ -318,7 +318,6 @@ namespace ISFactory_nHib.ProductionParts
             // 
             // ExterniKodISTextBox
             // 
-            // Mended: the filter goes through the part's external codes; the old name "KeyExterni" named no property.
             this.ExterniKodISTextBox.FormParameterName = "ExternalCodes.Value";
             this.ExterniKodISTextBox.FormParameterValue = "";
             this.ExterniKodISTextBox.FormParameterValueExactMatch = false;
