@@ -10,7 +10,9 @@ namespace ISFramework.Windows.Controls.Controllers
     /// <summary>
     /// Drives a grid of T with its New, Edit and Delete buttons. New and Edit open the edit form modally
     /// (Edit with the selected row under "EditedObject" and "&lt;T name&gt;Key"); Delete removes the selected
-    /// row after a confirmation; each is followed by a refresh. The first fill comes after the form is shown.
+    /// row after a confirmation; each is followed by a refresh. A double-click on a row opens it as Edit does
+    /// (a list without buttons, such as the production monitor, opens its edit form so). The first fill comes
+    /// after the form is shown.
     /// </summary>
     public class ListController<T> where T : class
     {
@@ -60,11 +62,13 @@ namespace ISFramework.Windows.Controls.Controllers
                 if (grid != null)
                 {
                     grid.ControllerRefresh = null;
+                    grid.CellDoubleClick -= Grid_CellDoubleClick;
                 }
                 grid = value;
                 if (grid != null)
                 {
                     grid.ControllerRefresh = RefreshISDataGridView;
+                    grid.CellDoubleClick += Grid_CellDoubleClick;
                 }
             }
         }
@@ -134,6 +138,15 @@ namespace ISFramework.Windows.Controls.Controllers
         private void EditButton_Click(object sender, EventArgs e)
         {
             object row = grid == null ? null : grid.GetSelectedRowValue();
+            if (row != null)
+            {
+                OpenEditForm(ButtonAction.Edit, row);
+            }
+        }
+
+        private void Grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            object row = e.RowIndex < 0 ? null : grid.Rows[e.RowIndex].DataBoundItem;
             if (row != null)
             {
                 OpenEditForm(ButtonAction.Edit, row);
