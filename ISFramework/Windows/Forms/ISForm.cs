@@ -9,7 +9,8 @@ namespace ISFramework.Windows.Forms
     /// <summary>
     /// Base of the application's forms. It carries the parameters its opener hands it, tells whether it is
     /// closing, and gives each of its grids marked AutoLoadData the first fill once it is shown, that is
-    /// after its OnLoad, where the forms set up their controllers and handlers, has finished.
+    /// after its OnLoad, where the forms set up their controllers and handlers, has finished. A form that
+    /// its OnLoad closed (a refused record) gets no first fill.
     /// </summary>
     public class ISForm : Form
     {
@@ -61,6 +62,10 @@ namespace ISFramework.Windows.Forms
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
+            if (IsClosing)
+            {
+                return;
+            }
             List<ISDataGridView> grids = new List<ISDataGridView>();
             CollectAutoLoadGrids(Controls, grids);
             foreach (ISDataGridView grid in grids)
