@@ -89,6 +89,7 @@ namespace ISFactory_nHib.ProductionPlanning {
 			EditController.AddIBindable(ProductionPartISDropDownList);
 			EditController.AddIBindable(QuantityToProduceISNumericUpDown);
 			EditController.ButtonsEditUserControl = (IButtonsEditUserControl)buttonsEditUserControl;
+			EditController.Bind();
 
 			ProductionPartISDropDownList.DoSuppressEvents = false;
 			ProductionPartISDropDownList.BaseDAO = ProductionPartDAO;

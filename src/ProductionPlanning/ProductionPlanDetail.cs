@@ -718,6 +718,7 @@ namespace ISFactory_nHib.ProductionPlanning
             {
                 MessageBox.Show("Tato položka je již vyrobena","Chyba!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Close();
+                return;
             }
 
             QuantityOfPlanned = EditController.Entity.QuanityToProduce;
