@@ -8,11 +8,12 @@ using ISFramework.Windows.Forms;
 namespace ISFramework.Windows.Controls.Controllers
 {
     /// <summary>
-    /// Drives a grid of T with its New, Edit and Delete buttons. New and Edit open the edit form modally
-    /// (Edit with the selected row under "EditedObject" and "&lt;T name&gt;Key"); Delete removes the selected
-    /// row after a confirmation; each is followed by a refresh. A double-click on a row opens it as Edit does
-    /// (a list without buttons, such as the production monitor, opens its edit form so). The first fill comes
-    /// after the form is shown.
+    /// Drives a grid of T with its New, Edit and Delete buttons. New and Edit open the edit form modally: Edit
+    /// with the selected row under "EditedObject" and "&lt;T name&gt;Key", New with the selected row (when there
+    /// is one) under "&lt;T name&gt;Key" only, so OrderList's New adds a part order to the selected order. Delete
+    /// removes the selected row after a confirmation; each is followed by a refresh. A double-click on a row
+    /// opens it as Edit does (a list without buttons, such as the production monitor, opens its edit form so).
+    /// The first fill comes after the form is shown.
     /// </summary>
     public class ListController<T> where T : class
     {
@@ -118,6 +119,9 @@ namespace ISFramework.Windows.Controls.Controllers
             if (action == ButtonAction.Edit)
             {
                 AddAbsent(parameters, FormUtils.EditedObjectKey, row);
+            }
+            if (row != null)
+            {
                 AddAbsent(parameters, typeof(T).Name + "Key", row);
             }
         }
@@ -132,7 +136,7 @@ namespace ISFramework.Windows.Controls.Controllers
 
         private void NewButton_Click(object sender, EventArgs e)
         {
-            OpenEditForm(ButtonAction.New, null);
+            OpenEditForm(ButtonAction.New, grid == null ? null : grid.GetSelectedRowValue());
         }
 
         private void EditButton_Click(object sender, EventArgs e)
