@@ -67,7 +67,7 @@ namespace ISFactory.Tests.App
         }
 
         [Fact]
-        public void OrderList_FiltersUncompletedOrdersByProjectAndDate_EditSavesAPartOrderWhosePlansOrderBCCreates()
+        public void OrderList_FiltersUncompletedOrdersByProjectAndDate_EditAndNewSaveAPartOrderOfTheSelectedOrderWithItsPlans()
         {
             Project project = TestContext.Get<IProjectDAO>("ProjectDAO").SaveOrUpdateAndReload(new Project { Code = BusinessData.NewKey("PRJ") });
             IOrderDAO orderDAO = TestContext.Get<IOrderDAO>("OrderDAO");
@@ -85,22 +85,19 @@ namespace ISFactory.Tests.App
             Assert.Equal(new[] { order.Key }, Rows<Order>(grid).Select(row => row.Key).ToArray());
 
             Select(grid, 0);
-            Ui.WhileModal(Ui.Find<ButtonsListUserControl>(list, "buttonsListUserControl").EditButton.PerformClick, Guarded(edit =>
-            {
-                Ui.Find<ISDropDownList>(edit, "ProductionPartISDropDownList").SelectedItem = part;
-                Ui.Find<ISDropDownList>(edit, "ZarizeniISDropDownList").SelectedItem = machine;
-                Ui.Find<ISNumericUpDown>(edit, "QuantityToProduceISNumericUpDown").Value = 10;
-                Ui.Find<ISNumericUpDown>(edit, "QuantityOfBatchesISNumericUpDown").Value = 3;
-                SaveAndClose(edit);
-            }));
+            ButtonsListUserControl buttons = Ui.Find<ButtonsListUserControl>(list, "buttonsListUserControl");
+            Ui.WhileModal(buttons.EditButton.PerformClick, Guarded(edit => SavePartOrder(edit, part, machine, 3)));
+            Rethrow();
+            // New adds a part order to the selected order too.
+            Ui.WhileModal(buttons.NewButton.PerformClick, Guarded(edit => SavePartOrder(edit, part, machine, 1)));
             Rethrow();
             list.Close();
 
-            ProductionPartOrder line = orderDAO.LoadByKey(order.Key).ProductionPartOrders.Single();
-            Assert.Equal(part, line.ProductionPart);
-            Assert.Equal(30, line.Quantity);
+            IList<ProductionPartOrder> lines = orderDAO.LoadByKey(order.Key).ProductionPartOrders;
+            Assert.Equal(new[] { 30, 10 }, lines.Select(line => line.Quantity).ToArray());
+            Assert.Equal(part, lines[0].ProductionPart);
             IList<ProductionPlan> plans = TestContext.Get<IProductionPlanDAO>("ProductionPlanDAO")
-                .LoadFilter(new CriteriaParameters { new CriteriaParameter("ProductionPartOrder", line) });
+                .LoadFilter(new CriteriaParameters { new CriteriaParameter("ProductionPartOrder", lines[0]) });
             Assert.Equal(3, plans.Count);
             Assert.All(plans, plan =>
             {
@@ -109,6 +106,15 @@ namespace ISFactory.Tests.App
                 Assert.Equal("EBVz2-001", plan.RegistrationPoint.Key);
                 Assert.Equal("SVP-Z", plan.ProductionPlanState.Key);
             });
+        }
+
+        private static void SavePartOrder(Form edit, ProductionPart part, Machine machine, int batches)
+        {
+            Ui.Find<ISDropDownList>(edit, "ProductionPartISDropDownList").SelectedItem = part;
+            Ui.Find<ISDropDownList>(edit, "ZarizeniISDropDownList").SelectedItem = machine;
+            Ui.Find<ISNumericUpDown>(edit, "QuantityToProduceISNumericUpDown").Value = 10;
+            Ui.Find<ISNumericUpDown>(edit, "QuantityOfBatchesISNumericUpDown").Value = batches;
+            SaveAndClose(edit);
         }
 
         [Fact]
