@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using ISFactory.Business.Common;
 using ISFactory.Business.Party;
 using ISFactory.Data.MaterialStock;
 using ISFactory.Data.Party;
@@ -28,6 +29,12 @@ namespace ISFactory.Tests.App
     public class ProductionPlanningFormsTests
     {
         private ExceptionDispatchInfo failure;
+
+        /// <summary>The home company as the login sets it (another test may have set another one).</summary>
+        public ProductionPlanningFormsTests()
+        {
+            Utils.HomeCompany = TestContext.Get<ICompanyDAO>("CompanyDAO").LoadFilter(new CriteriaParameters { new CriteriaParameter("IsDefault", true) })[0];
+        }
 
         [Fact]
         public void ProjectList_NewSavesAProjectThroughProjectEdit_TheFilterFindsItByCustomerAndCode_EditChangesIt()
@@ -131,7 +138,7 @@ namespace ISFactory.Tests.App
         public void MaterialConsumptionEdit_AssignsASuppliersMaterialToAPartAtAPoint_AndRemovesIt()
         {
             ProductionPart part = BusinessData.Part();
-            Company supplier = (Company)TestContext.Get<CompanyBC>("CompanyBC").GetRelatedSuppliersFromOfCompany()[0];
+            Company supplier = TestContext.Get<IMaterialDAO>("MaterialDAO").LoadByKey("M002").Company;
             IMaterialConsumptionDAO consumptionDAO = TestContext.Get<IMaterialConsumptionDAO>("MaterialConsumptionDAO");
 
             MaterialConsumptionEdit form = Ui.Open<MaterialConsumptionEdit>("MaterialConsumptionEdit");
@@ -322,7 +329,7 @@ namespace ISFactory.Tests.App
         {
             Person person = TestContext.Get<IPersonDAO>("PersonDAO").SaveOrUpdateAndReload(new Person { FirstName = "Responsible", Surname = BusinessData.NewKey("P") });
             ICompanyDAO companyDAO = TestContext.Get<ICompanyDAO>("CompanyDAO");
-            Company home = companyDAO.LoadByKey(ISFactory.Business.Common.Utils.HomeCompany.Key);
+            Company home = companyDAO.LoadByKey(Utils.HomeCompany.Key);
             PositionOfPersonInCompany position = TestContext.Get<IPositionOfPersonInCompanyDAO>("PositionOfPersonInCompanyDAO")
                 .LoadFilter(new CriteriaParameters { new CriteriaParameter("URI", "PoziceOsobyVeFirmeZodpovedna") }).Single();
             home.PersonInCompanies.Add(new PersonInCompany { Company = home, Person = person, PositionOfPersonInCompany = position });
