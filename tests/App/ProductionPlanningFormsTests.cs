@@ -217,7 +217,6 @@ namespace ISFactory.Tests.App
             Ui.WhileModal(() => DoubleClick(plans, 0), Guarded(detail =>
             {
                 Assert.Single(Rows<MaterialConsumption>(Ui.Find<ISDataGridView>(detail, "MaterialConsumtionISDataGridView")));
-                Button add = Ui.Find<Button>(detail, "AddBaleniButton");
                 boxes = Ui.WhileModal(() =>
                 {
                     EnterPackage(detail, plant.Package.Key, "6");
