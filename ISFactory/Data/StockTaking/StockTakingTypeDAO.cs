@@ -1,12 +1,11 @@
+using ISFactory.Data.Common;
 using ISFramework.Data;
-using ISFramework.Data.Common;
-using ISFramework.Data.Spring;
 using StockTakingType = ISFactory.Model.StockTaking.StockTakingType;
 
 namespace ISFactory.Data.StockTaking
 {
     /// <summary>Stock-taking types; creates the production warehouse and the material warehouse types when missing.</summary>
-    public class StockTakingTypeDAO : HibernateDAO<StockTakingType, int>, IStockTakingTypeDAO, IPrefabricates
+    public class StockTakingTypeDAO : CodeListDAO<StockTakingType>, IStockTakingTypeDAO, IPrefabricates
     {
         public void CreatePrefabricates()
         {
@@ -16,10 +15,7 @@ namespace ISFactory.Data.StockTaking
 
         private void Create(string uri, string name)
         {
-            if (LoadFilter(new CriteriaParameters { new CriteriaParameter("URI", uri) }).Count == 0)
-            {
-                SaveOrUpdate(new StockTakingType { URI = uri, Name = name });
-            }
+            CreateWhenMissing(uri, () => new StockTakingType { URI = uri, Name = name });
         }
     }
 }
