@@ -15,10 +15,6 @@ namespace ISFactory.Tests
 {
     public class PartySecurityTests
     {
-        private static string Unique(string name)
-        {
-            return name + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
 
         private static ICompanyDAO CompanyDAO
         {
@@ -38,9 +34,9 @@ namespace ISFactory.Tests
         /// <summary>A new home company with one supplier and one customer relation, saved through the company.</summary>
         private static Company SaveHomeWithRelations(out Company supplier, out Company customer)
         {
-            supplier = SaveCompany(Unique("Supplier"));
-            customer = SaveCompany(Unique("Customer"));
-            Company home = SaveCompany(Unique("Home"));
+            supplier = SaveCompany(TestContext.Unique("Supplier"));
+            customer = SaveCompany(TestContext.Unique("Customer"));
+            Company home = SaveCompany(TestContext.Unique("Home"));
             home.RelatedCompanies.Add(new CompanyToCompanyRelation { Company = home, CompanyRelated = supplier, Value = "S1", RelationType = RelationType(CompanyToCompanyRelationType.SupplierURI) });
             home.RelatedCompanies.Add(new CompanyToCompanyRelation { Company = home, CompanyRelated = customer, Value = "C1", RelationType = RelationType(CompanyToCompanyRelationType.CustomerURI) });
             return CompanyDAO.SaveOrUpdateAndReload(home);
@@ -52,7 +48,7 @@ namespace ISFactory.Tests
             IUserDAO users = TestContext.Get<IUserDAO>("UserDAO");
             Assert.Equal("isfactory", users.Login("isfactory", "<password>").Login);
             Assert.Null(users.Login("isfactory", "wrong"));
-            Assert.Null(users.Login(Unique("nobody"), "<password>"));
+            Assert.Null(users.Login(TestContext.Unique("nobody"), "<password>"));
         }
 
         [Fact]
@@ -61,7 +57,7 @@ namespace ISFactory.Tests
             IUserDAO users = TestContext.Get<IUserDAO>("UserDAO");
             User user = users.Login("isfactory", "<password>");
             Assert.True(users.HasRoleApplication(user, "Adresar"));
-            Assert.False(users.HasRoleApplication(user, Unique("NoSuchTag")));
+            Assert.False(users.HasRoleApplication(user, TestContext.Unique("NoSuchTag")));
         }
 
         [Fact]
@@ -102,8 +98,8 @@ namespace ISFactory.Tests
             IPersonDAO persons = TestContext.Get<IPersonDAO>("PersonDAO");
             PositionOfPersonInCompany responsible = TestContext.Get<IPositionOfPersonInCompanyDAO>("PositionOfPersonInCompanyDAO").LoadAll()
                 .Single(position => position.URI == "PoziceOsobyVeFirmeZodpovedna");
-            Person boss = persons.SaveOrUpdateAndReload(new Person { FirstName = "Jan", Surname = Unique("Boss") });
-            Company company = SaveCompany(Unique("Company"));
+            Person boss = persons.SaveOrUpdateAndReload(new Person { FirstName = "Jan", Surname = TestContext.Unique("Boss") });
+            Company company = SaveCompany(TestContext.Unique("Company"));
             company.PersonInCompanies.Add(new PersonInCompany { Company = company, Person = boss, PositionOfPersonInCompany = responsible });
             CompanyDAO.SaveOrUpdateAndReload(company);
 
@@ -117,11 +113,11 @@ namespace ISFactory.Tests
         public void CompanyBC_ListsSuppliersAndCustomersAndFindsTheRelationOfTheHomeCompany()
         {
             Company supplier, customer;
+            CompanyBC companyBC = TestContext.Get<CompanyBC>("CompanyBC");
             Company seededHome = Utils.HomeCompany;
             Utils.HomeCompany = SaveHomeWithRelations(out supplier, out customer);
             try
             {
-                CompanyBC companyBC = TestContext.Get<CompanyBC>("CompanyBC");
                 Assert.Equal(new[] { supplier }, companyBC.GetRelatedSuppliersFromOfCompany().Cast<Company>());
                 Assert.Equal(new[] { customer }, companyBC.GetRelatedCustomersOfHomeCompany().Cast<Company>());
                 Assert.Equal("C1", companyBC.GetCompanyToCompanyRelationOfHomeCompany(customer).Value);
