@@ -41,6 +41,12 @@ namespace ISFactory.Tests
             }
         }
 
+        /// <summary>The prefix with a random suffix, for names and keys no other test uses.</summary>
+        public static string Unique(string prefix)
+        {
+            return prefix + System.Guid.NewGuid().ToString("N").Substring(0, 10);
+        }
+
         public static T Get<T>(string name)
         {
             return (T)Context.GetObject(name);

@@ -17,10 +17,6 @@ namespace ISFactory.Tests.App
     /// <summary>The Party and ScanProfiles forms as the menu opens them: companies with their sub-forms, persons, scan profiles and operations.</summary>
     public class PartyFormsTests
     {
-        private static string Unique(string name)
-        {
-            return name + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
 
         private static ICompanyDAO CompanyDAO
         {
@@ -95,7 +91,7 @@ namespace ISFactory.Tests.App
         [Fact]
         public void CompanyList_NewCompanyWithAnAddressAndARelation_IsSavedFoundByTheFiltersAndDeleted()
         {
-            string tag = Unique("Cl");
+            string tag = TestContext.Unique("Cl");
             Company related = CompanyDAO.SaveOrUpdateAndReload(new Company { Name = tag + " related", NameShort = "R" });
             CompanyToCompanyRelationType supplier = RelationType(CompanyToCompanyRelationType.SupplierURI);
             CompanyList list = Ui.Open<CompanyList>("CompanyList");
@@ -145,7 +141,7 @@ namespace ISFactory.Tests.App
         [Fact]
         public void CompanyEdit_RowsEditedAndRemovedInMemory_AreSavedWithTheCompany()
         {
-            string tag = Unique("Ce");
+            string tag = TestContext.Unique("Ce");
             Company other = CompanyDAO.SaveOrUpdateAndReload(new Company { Name = tag + " other", NameShort = "O" });
             Company company = new Company { Name = tag, NameShort = "C" };
             company.Addresses.Add(new Address { Name = "Old street" });
@@ -187,7 +183,7 @@ namespace ISFactory.Tests.App
         [Fact]
         public void CompanyEdit_PersonInCompanyEditReceivesTheCompanyAndTheLinkIsSavedWithIt()
         {
-            string tag = Unique("Pc");
+            string tag = TestContext.Unique("Pc");
             Person person = TestContext.Get<IPersonDAO>("PersonDAO").SaveOrUpdateAndReload(new Person { FirstName = "Jan", Surname = tag });
             PositionOfPersonInCompany position = TestContext.Get<IPositionOfPersonInCompanyDAO>("PositionOfPersonInCompanyDAO").LoadAll().First();
             Company company = CompanyDAO.SaveOrUpdateAndReload(new Company { Name = tag, NameShort = "P" });
@@ -215,7 +211,7 @@ namespace ISFactory.Tests.App
         [Fact]
         public void PersonList_FiltersByFirstNameSurnameAndCompany()
         {
-            string tag = Unique("Pl");
+            string tag = TestContext.Unique("Pl");
             IPersonDAO personDAO = TestContext.Get<IPersonDAO>("PersonDAO");
             Person anna = personDAO.SaveOrUpdateAndReload(new Person { FirstName = "Anna", Surname = tag + "a" });
             Person bert = personDAO.SaveOrUpdateAndReload(new Person { FirstName = "Bert", Surname = tag + "b" });
@@ -241,7 +237,7 @@ namespace ISFactory.Tests.App
         [Fact]
         public void ProfileList_OffersTheHomeCompanysSuppliersAndFiltersByCompanyAndName()
         {
-            string tag = Unique("Pr");
+            string tag = TestContext.Unique("Pr");
             IProfileDAO profileDAO = TestContext.Get<IProfileDAO>("ProfileDAO");
             Company supplier = CompanyDAO.LoadFilter(new CriteriaParameters { new CriteriaParameter("Name", "Dodavatel") }).Single();
             Company other = CompanyDAO.LoadFilter(new CriteriaParameters { new CriteriaParameter("Name", "Odberatel") }).Single();
@@ -264,7 +260,7 @@ namespace ISFactory.Tests.App
         [Fact]
         public void OperationList_NewOperationTakesTheFilteredProfileAndAnEditedOperationIsSaved()
         {
-            Profile profile = TestContext.Get<IProfileDAO>("ProfileDAO").SaveOrUpdateAndReload(new Profile { Name = Unique("Op") });
+            Profile profile = TestContext.Get<IProfileDAO>("ProfileDAO").SaveOrUpdateAndReload(new Profile { Name = TestContext.Unique("Op") });
             PackageMapping mapping = TestContext.Get<IPackageMappingDAO>("PackageMappingDAO").LoadAll().First();
             OperationList list = Ui.Open<OperationList>("OperationList");
             Ui.Find<ISDropDownList>(list, "ProfileISDropDownList").SelectedItem = profile;

@@ -17,7 +17,7 @@ namespace ISFactory.Tests.Business
     {
         public static string NewKey(string prefix)
         {
-            return prefix + "-" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            return TestContext.Unique(prefix + "-");
         }
 
         public static T Get<T>(string name)

@@ -60,7 +60,7 @@ namespace ISFactory.Tests.Data
         public void Package_SavesItsPassesAndKeepsTheUnitsStillOnStock()
         {
             Batch batch = ProductionData.Batch(ProductionData.Material(ProductionData.Company()));
-            Package package = new Package { Key = ProductionData.Unique("B"), Batch = batch };
+            Package package = new Package { Key = TestContext.Unique("B"), Batch = batch };
             package.PackageRegistrationPointPasses.Add(new PackageRegistrationPointPass { Package = package, QuantityOfUnits = 5 });
             package.PackageRegistrationPointPasses.Add(new PackageRegistrationPointPass { Package = package, QuantityOfUnits = 3 });
             package.PackageRegistrationPointPasses.Add(new PackageRegistrationPointPass { Package = package, QuantityOfUnits = 2, IsForConsume = true });
@@ -83,7 +83,7 @@ namespace ISFactory.Tests.Data
             DateTime day = new DateTime(2020, 3, 10);
             foreach (DateTime created in new[] { day.AddDays(-1), day.AddHours(8), day.AddDays(1).AddHours(23), day.AddDays(2) })
             {
-                dao.SaveOrUpdate(new Package { Key = ProductionData.Unique("B"), Batch = batch, DateOfCreation = created });
+                dao.SaveOrUpdate(new Package { Key = TestContext.Unique("B"), Batch = batch, DateOfCreation = created });
             }
 
             IList<Package> packages = dao.LoadFilter(new CriteriaParameters

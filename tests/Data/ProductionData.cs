@@ -15,38 +15,34 @@ namespace ISFactory.Tests.Data
     /// <summary>Stored rows with unique keys for the tests of the production, stock and planning DAOs.</summary>
     internal static class ProductionData
     {
-        public static string Unique(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
-        }
 
         public static Company Company()
         {
-            return TestContext.Get<ICompanyDAO>("CompanyDAO").SaveOrUpdateAndReload(new Company { Name = Unique("C"), NameShort = "C" });
+            return TestContext.Get<ICompanyDAO>("CompanyDAO").SaveOrUpdateAndReload(new Company { Name = TestContext.Unique("C"), NameShort = "C" });
         }
 
         public static RegistrationPoint Point()
         {
             return TestContext.Get<IRegistrationPointDAO>("RegistrationPointDAO")
-                .SaveOrUpdateAndReload(new RegistrationPoint { Key = Unique("R"), Name = "point" });
+                .SaveOrUpdateAndReload(new RegistrationPoint { Key = TestContext.Unique("R"), Name = "point" });
         }
 
         public static Material Material(Company company)
         {
             return TestContext.Get<IMaterialDAO>("MaterialDAO")
-                .SaveOrUpdateAndReload(new Material { Key = Unique("M"), Name = "material", Company = company });
+                .SaveOrUpdateAndReload(new Material { Key = TestContext.Unique("M"), Name = "material", Company = company });
         }
 
         public static Batch Batch(Material material)
         {
-            string key = Unique("S");
+            string key = TestContext.Unique("S");
             return TestContext.Get<IBatchDAO>("BatchDAO").SaveOrUpdateAndReload(new Batch { Key = key, Name = key, Material = material });
         }
 
         public static ProductionPart Part()
         {
             return TestContext.Get<IProductionPartDAO>("ProductionPartDAO")
-                .SaveOrUpdateAndReload(new ProductionPart { Key = Unique("P"), Name = "part" });
+                .SaveOrUpdateAndReload(new ProductionPart { Key = TestContext.Unique("P"), Name = "part" });
         }
 
         public static MaterialConsumption Consumption(ProductionPart part, Material material, RegistrationPoint point)

@@ -18,10 +18,6 @@ namespace ISFactory.Tests
     /// <summary>The DAOs of ProductionDescription, ScanProfiles and Core.</summary>
     public class ProductionDescriptionTests
     {
-        private static string Unique(string name)
-        {
-            return name + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
 
         private static IMachineDAO MachineDAO
         {
@@ -35,13 +31,13 @@ namespace ISFactory.Tests
 
         private static RegistrationPoint SavePoint(Machine machine, int indexOf, bool isForConsume)
         {
-            return RegistrationPointDAO.SaveOrUpdateAndReload(new RegistrationPoint { Key = Unique("RP"), Name = "Point", Machine = machine, IndexOf = indexOf, IsForConsume = isForConsume });
+            return RegistrationPointDAO.SaveOrUpdateAndReload(new RegistrationPoint { Key = TestContext.Unique("RP"), Name = "Point", Machine = machine, IndexOf = indexOf, IsForConsume = isForConsume });
         }
 
         /// <summary>A machine with points at indices 2, 0 and 1 (saved in that order; only index 0 consumes), and one store point.</summary>
         private static List<RegistrationPoint> SaveMachineWithPoints(out Machine machine)
         {
-            machine = MachineDAO.SaveOrUpdateAndReload(new Machine { Key = Unique("M"), Name = "Machine" });
+            machine = MachineDAO.SaveOrUpdateAndReload(new Machine { Key = TestContext.Unique("M"), Name = "Machine" });
             return new List<RegistrationPoint> { SavePoint(machine, 2, false), SavePoint(machine, 0, true), SavePoint(machine, 1, false), SavePoint(null, 0, true) };
         }
 
@@ -100,7 +96,7 @@ namespace ISFactory.Tests
         {
             using (new SessionScope())
             {
-                Machine machine = MachineDAO.SaveOrUpdateAndReload(new Machine { Key = Unique("M"), Name = "Machine" });
+                Machine machine = MachineDAO.SaveOrUpdateAndReload(new Machine { Key = TestContext.Unique("M"), Name = "Machine" });
                 RegistrationPoint point = SavePoint(machine, 0, true);
                 Assert.Equal(point, MachineDAO.LoadByKey(machine.Key).FirstRegistrationPoint);
             }
@@ -110,9 +106,9 @@ namespace ISFactory.Tests
         public void Tools_ParentToolsAreThoseWithoutParentAndNamesAreLookedUp()
         {
             IToolDAO tools = TestContext.Get<IToolDAO>("ToolDAO");
-            string name = Unique("Child");
+            string name = TestContext.Unique("Child");
             Assert.Null(tools.LoadByNameUnique(name));
-            Tool parent = tools.SaveOrUpdateAndReload(new Tool { Name = Unique("Parent"), Code = "P" });
+            Tool parent = tools.SaveOrUpdateAndReload(new Tool { Name = TestContext.Unique("Parent"), Code = "P" });
             Tool child = tools.SaveOrUpdateAndReload(new Tool { Name = name, Code = "C" });
             child.ParentTools.Add(parent);
             tools.SaveOrUpdateAndReload(child);
@@ -129,7 +125,7 @@ namespace ISFactory.Tests
         {
             IProfileDAO profiles = TestContext.Get<IProfileDAO>("ProfileDAO");
             IList<PackageMapping> mappings = TestContext.Get<IPackageMappingDAO>("PackageMappingDAO").LoadAll();
-            Company company = TestContext.Get<ICompanyDAO>("CompanyDAO").SaveOrUpdateAndReload(new Company { Name = Unique("Supplier") });
+            Company company = TestContext.Get<ICompanyDAO>("CompanyDAO").SaveOrUpdateAndReload(new Company { Name = TestContext.Unique("Supplier") });
             Profile profile = profiles.SaveOrUpdateAndReload(new Profile { Name = "Profile", Company = company });
             IOperationDAO operations = TestContext.Get<IOperationDAO>("OperationDAO");
             operations.SaveOrUpdate(new Operation { Profile = profile, IndexOf = 1, Prefix = "B", PackageMapping = mappings[1] });

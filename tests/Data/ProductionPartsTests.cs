@@ -44,7 +44,7 @@ namespace ISFactory.Tests.Data
             ProductionPartPackaging packaging = TestContext.Get<IProductionPartPackagingDAO>("ProductionPartPackagingDAO")
                 .SaveOrUpdateAndReload(new ProductionPartPackaging { Name = "box", ProductionPartType = type, PartsQuantity = 5 });
             ExternalCodeType img = codeTypeDAO.LoadByURI("ExterniKodTypVyrabenyDilIMG");
-            ProductionPart part = new ProductionPart { Key = ProductionData.Unique("P"), Name = "part", ProductionPartType = type, ProductionPartPackaging = packaging };
+            ProductionPart part = new ProductionPart { Key = TestContext.Unique("P"), Name = "part", ProductionPartType = type, ProductionPartPackaging = packaging };
             part.ExternalCodes = new List<ExternalCode>
             {
                 new ExternalCode { ValueType = img, Value = "1" },

@@ -44,7 +44,7 @@ namespace ISFactory.Tests.Data
         public void LoadCompletedAndUncompleted_SplitTheOrdersOfTheCriteriaByCompleted()
         {
             IOrderDAO dao = TestContext.Get<IOrderDAO>("OrderDAO");
-            Project project = TestContext.Get<IProjectDAO>("ProjectDAO").SaveOrUpdateAndReload(new Project { Code = ProductionData.Unique("J") });
+            Project project = TestContext.Get<IProjectDAO>("ProjectDAO").SaveOrUpdateAndReload(new Project { Code = TestContext.Unique("J") });
             Order completed = dao.SaveOrUpdateAndReload(new Order { Project = project, Completed = true });
             Order open = dao.SaveOrUpdateAndReload(new Order { Project = project });
             dao.SaveOrUpdateAndReload(new Order { Completed = true });
@@ -91,10 +91,10 @@ namespace ISFactory.Tests.Data
             IProductionPlanDAO dao = TestContext.Get<IProductionPlanDAO>("ProductionPlanDAO");
             IProductionPlanStateDAO stateDAO = TestContext.Get<IProductionPlanStateDAO>("ProductionPlanStateDAO");
             RegistrationPoint point = ProductionData.Point();
-            ProductionPlan waiting = new ProductionPlan { Key = ProductionData.Unique("V"), RegistrationPoint = point, ProductionPlanState = stateDAO.LoadByKey("SVP-Z") };
+            ProductionPlan waiting = new ProductionPlan { Key = TestContext.Unique("V"), RegistrationPoint = point, ProductionPlanState = stateDAO.LoadByKey("SVP-Z") };
             dao.SaveOrUpdate(waiting);
-            dao.SaveOrUpdate(new ProductionPlan { Key = ProductionData.Unique("V"), RegistrationPoint = point, ProductionPlanState = stateDAO.LoadByKey("SVP-V") });
-            dao.SaveOrUpdate(new ProductionPlan { Key = ProductionData.Unique("V"), RegistrationPoint = ProductionData.Point(), ProductionPlanState = stateDAO.LoadByKey("SVP-Z") });
+            dao.SaveOrUpdate(new ProductionPlan { Key = TestContext.Unique("V"), RegistrationPoint = point, ProductionPlanState = stateDAO.LoadByKey("SVP-V") });
+            dao.SaveOrUpdate(new ProductionPlan { Key = TestContext.Unique("V"), RegistrationPoint = ProductionData.Point(), ProductionPlanState = stateDAO.LoadByKey("SVP-Z") });
 
             IList plans = dao.LoadForProduction(point, "SVP-V");
 
@@ -111,7 +111,7 @@ namespace ISFactory.Tests.Data
             ProductionPart part = ProductionData.Part();
             MaterialConsumption used = ProductionData.Consumption(part, material, point);
             MaterialConsumption unused = ProductionData.Consumption(part, ProductionData.Material(ProductionData.Company()), point);
-            Package package = new Package { Key = ProductionData.Unique("B"), Batch = ProductionData.Batch(material) };
+            Package package = new Package { Key = TestContext.Unique("B"), Batch = ProductionData.Batch(material) };
             TestContext.Get<IPackageDAO>("PackageDAO").SaveOrUpdate(package);
             ProductionPartNumber number = new ProductionPartNumber { ProductionPart = part };
             number.PackageRegistrationPointPasses.Add(new PackageRegistrationPointPass { Package = package, QuantityOfUnits = 1, IsForConsume = true });

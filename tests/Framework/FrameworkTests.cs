@@ -15,10 +15,6 @@ namespace ISFactory.Tests.Framework
     /// <summary>The controls and controllers on plain forms shown under Xvfb, with the Party DAOs.</summary>
     public class FrameworkTests
     {
-        private static string Unique(string name)
-        {
-            return name + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
 
         private static ICompanyDAO CompanyDAO
         {
@@ -53,10 +49,10 @@ namespace ISFactory.Tests.Framework
         [Fact]
         public void FilterController_FiltersTheGridByNameLooselyAndByRelationTypeExactly()
         {
-            string tag = Unique("flt");
+            string tag = TestContext.Unique("flt");
             Company supplier = SaveCompany("Alpha " + tag.ToUpper());
             Company customer = SaveCompany("beta " + tag);
-            Company home = SaveCompany(Unique("Home"));
+            Company home = SaveCompany(TestContext.Unique("Home"));
             home.RelatedCompanies.Add(new CompanyToCompanyRelation { Company = home, CompanyRelated = supplier, Value = "S", RelationType = RelationTypeDAO.LoadByURI(CompanyToCompanyRelationType.SupplierURI) });
             home.RelatedCompanies.Add(new CompanyToCompanyRelation { Company = home, CompanyRelated = customer, Value = "C", RelationType = RelationTypeDAO.LoadByURI(CompanyToCompanyRelationType.CustomerURI) });
             CompanyDAO.SaveOrUpdateAndReload(home);
@@ -88,7 +84,7 @@ namespace ISFactory.Tests.Framework
         [Fact]
         public void EditController_BindsTheEditedCompanyRefusesAnEmptyRequiredNameAndSavesAChange()
         {
-            Company company = SaveCompany(Unique("Edit"));
+            Company company = SaveCompany(TestContext.Unique("Edit"));
             ISTextBox name = new ISTextBox { FormParameterName = "Name", IsRequired = true };
             ButtonsEditUserControl buttons = new ButtonsEditUserControl();
             ISForm form = ShowForm(name, buttons);
@@ -125,7 +121,7 @@ namespace ISFactory.Tests.Framework
         [Fact]
         public void ListControllerWithoutDAO_AddsTheObjectTheSubFormReturnsToTheShownCollection()
         {
-            Company company = new Company { Name = Unique("List") };
+            Company company = new Company { Name = TestContext.Unique("List") };
             ISDataGridView grid = new ISDataGridView { FormParameterName = "Addresses", SelectionMode = DataGridViewSelectionMode.FullRowSelect };
             ButtonsListUserControl buttons = new ButtonsListUserControl();
             ISForm form = ShowForm(grid, buttons);
