@@ -8,6 +8,8 @@ using ISFactory.Data.ProductionPlanning;
 using ISFactory.Model.Production;
 using ISFactory.Model.ProductionPlanning;
 using ISFramework.Windows.Controls.Controllers;
+using ISFramework.Windows.Forms;
+using Spring.Context.Support;
 
 namespace ISFactory_nHib.Expedice
 {
@@ -66,6 +68,7 @@ namespace ISFactory_nHib.Expedice
         {
             AssignedPartNumbersISDataGridView.ColumnVisibleKey = true;
             AssignedPartNumbersISDataGridView.SetColumnsInvisible(AssignedPartsIgnoredColumns);
+            AssignedPartNumbersISDataGridView.CellDoubleClick += AssignedPartNumbersISDataGridView_CellDoubleClick;
 
             // Close buttons are disabled because the item editor lives inside this form and must
             // not close it.
@@ -202,6 +205,19 @@ namespace ISFactory_nHib.Expedice
 
             EditControllerProductionPartOrder.Bind();
             UnAssignedPartNumbersISDataGridView.LoadAll<ProductionPartOrder>();
+        }
+
+        /// <summary>
+        /// A double-click on an assigned part number opens its Odette label.
+        /// </summary>
+        private void AssignedPartNumbersISDataGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+                return;
+
+            ISForm printOfOdette = ContextRegistry.GetContext().GetObject("PrintOfOdette") as ISForm;
+            printOfOdette.Parameters["EditedObject"] = AssignedPartNumbersISDataGridView.Rows[e.RowIndex].DataBoundItem;
+            printOfOdette.ShowDialog();
         }
 
         private void ProductionPartRemoveButton_Click(object sender, EventArgs e)

@@ -49,8 +49,7 @@ namespace ISFactory_nHib.Inventura
 
             EditController = new EditController<ISFactory.Model.StockTaking.StockTaking>(StockTakingDAO, this);
             EditController.ButtonsEditUserControl = buttonsEditUserControl;
-            // The closed checkbox is not registered with the controller, so it is neither loaded
-            // nor saved by this binding.
+            EditController.AddIBindable(UzavrenaISCheckBox);
             EditController.AddIBindable(StockTakingTypeISDropDownList);
             EditController.AddIBindable(DateOfCreationISDateTimePicker);
             EditController.AddIBindable(NoteISTextBox);

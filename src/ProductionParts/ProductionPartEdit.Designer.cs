@@ -668,7 +668,6 @@ namespace ISFactory_nHib.ProductionParts
             this.ShowGraphCheckBox.Size = new System.Drawing.Size(15, 14);
             this.ShowGraphCheckBox.TabIndex = 1022;
             this.ShowGraphCheckBox.UseVisualStyleBackColor = true;
-            this.ShowGraphCheckBox.Visible = false;
             // 
             // label13
             // 
@@ -678,7 +677,6 @@ namespace ISFactory_nHib.ProductionParts
             this.label13.Size = new System.Drawing.Size(66, 13);
             this.label13.TabIndex = 1021;
             this.label13.Text = "Zobrazit graf";
-            this.label13.Visible = false;
             // 
             // label11
             // 

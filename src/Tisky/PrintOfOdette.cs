@@ -188,7 +188,7 @@ namespace ISFactory_nHib.Tisky
             return Parameters;
         }
 
-        // Mend (decision 8): nothing called PrintContainer_OnPrint(); the Tisk button prints its values on the label printer.
+        // The Tisk button prints the values of PrintContainer_OnPrint() on the label printer.
         private void TiskButton_Click(object sender, EventArgs e)
         {
             System.Collections.Generic.Dictionary<string, string> values = new System.Collections.Generic.Dictionary<string, string>();

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using ISFactory.Model.Production;
 using ISFactory.Model.ProductionPlanning;
 using ISFramework.Windows.Forms;
 
@@ -48,8 +49,11 @@ namespace ISFactory_nHib.Vyroba
             ProductionPlan plan = GetObjectFromParameters<ProductionPlan>("ProductionPlanKey");
             if (plan != null)
             {
-                PlanLabel.Text = string.Format("{0}: {1}, k vyrobení {2}", plan.Key, plan.ProductionPart, plan.QuanityToProduce);
-                QuantityNumericUpDown.Value = Math.Min(plan.QuanityToProduce, (int)QuantityNumericUpDown.Maximum);
+                // What is left: the plan's quantity less what its part number already holds, produced and waste.
+                ProductionPartNumber number = plan.ProductionPartNumber;
+                int left = Math.Max(0, plan.QuanityToProduce - (number == null ? 0 : number.QuantityOfProduced + number.QuantityOfWasters));
+                PlanLabel.Text = string.Format("{0}: {1}, k vyrobení {2}", plan.Key, plan.ProductionPart, left);
+                QuantityNumericUpDown.Value = Math.Min(left, (int)QuantityNumericUpDown.Maximum);
             }
         }
 

@@ -115,6 +115,9 @@ namespace ISFactory_nHib._Test {
             // URI used there must have a relation added here, or First() throws.
             Utils.HomeCompany.RelatedCompanies.Add(new CompanyToCompanyRelation { Company = Utils.HomeCompany, CompanyRelated = supplierFirma, Value = "kod dodavatel 132", RelationType = CompanyToCompanyRelationTypeDAO.LoadByURI("FirmaToFirmaRelationTypDodavatelURI") });
             Utils.HomeCompany.RelatedCompanies.Add(new CompanyToCompanyRelation { Company = Utils.HomeCompany, CompanyRelated = odberatelFirma, Value = "kod odberatel132", RelationType = CompanyToCompanyRelationTypeDAO.LoadByURI("FirmaToFirmaRelationTypOdberatelURI") });
+            // The responsible person of the home company, whom the production plan detail offers.
+            Person zodpovednaOsoba = PersonDAO.SaveOrUpdateAndReload(new Person { FirstName = "Jan", Surname = "Novak" });
+            Utils.HomeCompany.PersonInCompanies.Add(new PersonInCompany { Company = Utils.HomeCompany, Person = zodpovednaOsoba, PositionOfPersonInCompany = PositionOfPersonInCompanyDAO.LoadByURI("PoziceOsobyVeFirmeZodpovedna") });
             // Reassigning keeps Utils.HomeCompany pointing at the reloaded instance that holds the
             // saved relations.
             Utils.HomeCompany = CompanyDAO.SaveOrUpdateAndReload(Utils.HomeCompany);

@@ -3,13 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using ISFactory.Data.MaterialStock;
-using ISFactory.Data.Production;
-using ISFactory.Data.ProductionParts;
-using ISFactory.Data.ProductionPlanning;
-using ISFactory.Model.MaterialStock;
-using ISFactory.Model.Production;
-using ISFactory.Model.ProductionPlanning;
 using ISFactory_nHib.Tisky;
 using ISFramework.Windows.Controls;
 using LabelPrinter;
@@ -84,34 +77,8 @@ namespace ISFactory.Tests.App
             Assert.Equal(">>short_M001<<", label["MaterialCode"]);
         }
 
-        [Fact]
-        public void Odette_TiskPrintsTheValuesOfTheBoundProductionPartNumber()
-        {
-            Material material = TestContext.Get<IMaterialDAO>("MaterialDAO").SaveOrUpdateAndReload(new Material { Key = "LFT-M", Name = "LFT-M" });
-            Batch batch = TestContext.Get<IBatchDAO>("BatchDAO").SaveOrUpdateAndReload(new Batch { Key = "LFT-S", Name = "LFT-S", Material = material });
-            Package package = TestContext.Get<IPackageDAO>("PackageDAO").SaveOrUpdateAndReload(new Package { Key = "LFT-P", Batch = batch, DeliveryNoteNumber = "PAL-77" });
-            ProductionPartOrder partOrder = TestContext.Get<IProductionPartOrderDAO>("ProductionPartOrderDAO").SaveOrUpdateAndReload(
-                new ProductionPartOrder { Order = new Order(), ProductionPart = TestContext.Get<IProductionPartDAO>("ProductionPartDAO").LoadByKey("VD001"), Quantity = 40 });
-            ProductionPartNumber number = new ProductionPartNumber { ProductionPart = partOrder.ProductionPart, ProductionPartOrder = partOrder };
-            number.PackageRegistrationPointPasses.Add(new PackageRegistrationPointPass { Package = package, QuantityOfUnits = 1, IsForConsume = true });
-            number = TestContext.Get<IProductionPartNumberDAO>("ProductionPartNumberDAO").SaveOrUpdateAndReload(number);
-
-            string folder = NewLabelFolder();
-            PrintOfOdette form = Ui.Open<PrintOfOdette>("PrintOfOdette", "EditedObject", number);
-            Ui.Find<Button>(form, "TiskButton").PerformClick();
-            form.Close();
-
-            Dictionary<string, string> label = Labels(folder).Single();
-            Assert.Equal("VD001", label["CisloDilu"]);
-            Assert.Equal("VD001", label["NazevDilu"]);
-            Assert.Equal("LFT-S", label["CisloSarze"]);
-            Assert.Equal("PAL-77", label["CisloPalety"]);
-            Assert.Equal(partOrder.Order.Number, label["CisloObjednavky"]);
-            Assert.Equal("40", label["PocetKusu"]);
-        }
-
         /// <summary>Points the label printer of the context at a new temp folder.</summary>
-        private static string NewLabelFolder()
+        internal static string NewLabelFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), "isf-labels-" + Guid.NewGuid().ToString("N"));
             TestContext.Get<FileLabelPrinter>("LabelPrinter").Folder = folder;
@@ -119,7 +86,7 @@ namespace ISFactory.Tests.App
         }
 
         /// <summary>The labels written into the folder, in order, each as its KEY=value lines; the folder is then removed.</summary>
-        private static List<Dictionary<string, string>> Labels(string folder)
+        internal static List<Dictionary<string, string>> Labels(string folder)
         {
             List<Dictionary<string, string>> labels = Directory.GetFiles(folder, "*.txt").OrderBy(file => file)
                 .Select(file => File.ReadAllLines(file).Where(line => !line.StartsWith("#"))

@@ -377,17 +377,17 @@ namespace ISFactory.Tests.App
             form.Close();
         }
 
-        private static StockTaking SaveStockTaking(string typeUri, string note, DateTime created)
+        private static StockTaking SaveStockTaking(string typeUri, string note, DateTime created, bool closed = false)
         {
             StockTakingType type = TestContext.Get<IStockTakingTypeDAO>("StockTakingTypeDAO").LoadAll().Single(item => item.URI == typeUri);
-            return StockTakingDAO.SaveOrUpdateAndReload(new StockTaking { StockTakingType = type, Note = note, DateOfCreation = created });
+            return StockTakingDAO.SaveOrUpdateAndReload(new StockTaking { StockTakingType = type, Note = note, DateOfCreation = created, Closed = closed });
         }
 
         [Fact]
         public void InventuraList_FiltersByTypeNoteAndDateRangeAndEditOpensTheStockTaking()
         {
             string tag = BusinessData.NewKey("INV");
-            StockTaking mayOfStock = SaveStockTaking("TypInventurySkladuMaterialu", tag + " a", new DateTime(2002, 5, 10));
+            StockTaking mayOfStock = SaveStockTaking("TypInventurySkladuMaterialu", tag + " a", new DateTime(2002, 5, 10), true);
             StockTaking mayOfExpedition = SaveStockTaking("TypInventuryVyrobnihoSkladu", tag + " b", new DateTime(2002, 5, 20));
             StockTaking julyOfStock = SaveStockTaking("TypInventurySkladuMaterialu", tag + " c", new DateTime(2002, 7, 1));
 
@@ -405,14 +405,17 @@ namespace ISFactory.Tests.App
             Assert.Equal(new[] { mayOfStock.Key }, shown());
 
             string note = null;
+            bool closed = false;
             List<Form> dialogs = Ui.WhileModal(ListButtons(form).EditButton.PerformClick, dialog =>
             {
                 note = Ui.Find<ISTextBox>(dialog, "NoteISTextBox").Text;
+                closed = Ui.Find<ISCheckBox>(dialog, "UzavrenaISCheckBox").Checked;
                 dialog.Close();
             });
             form.Close();
             Assert.IsType<StockTakingEdit>(dialogs.Single());
             Assert.Equal(tag + " a", note);
+            Assert.True(closed);
         }
 
         [Theory]
@@ -437,6 +440,7 @@ namespace ISFactory.Tests.App
                 Ui.Find<TabControl>(dialog, "tabControl1").SelectedIndex = 1;
                 Select(dialog, ofMaterial ? "MaterialISDropDownList" : "ProductionPartISDropDownList", ofMaterial ? (object)material : part);
                 Click(dialog, "CreateStockTakingItemsButton");
+                Ui.Find<ISCheckBox>(dialog, "UzavrenaISCheckBox").Checked = ofMaterial;
                 EditButtons(dialog).SaveAndCloseButton.PerformClick();
             });
             form.Close();
@@ -444,6 +448,7 @@ namespace ISFactory.Tests.App
             StockTaking saved = StockTakingDAO.LoadAll().Single(item => item.Note == note);
             StockTakingItem line = saved.StockTakingItems.Single();
             Assert.Equal(type, saved.StockTakingType);
+            Assert.Equal(ofMaterial, saved.Closed);
             Assert.Equal(ofMaterial ? new object[] { material, null, 9 } : new object[] { null, part, 0 }, new object[] { line.Material, line.ProductionPart, line.QuantityOnStock });
         }
     }

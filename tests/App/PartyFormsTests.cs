@@ -10,6 +10,7 @@ using ISFactory_nHib.ScanProfiles;
 using ISFramework.Data.Common;
 using ISFramework.Windows.Controls;
 using ISFramework.Windows.Controls.Utils;
+using NHibernate;
 using Xunit;
 
 namespace ISFactory.Tests.App
@@ -135,6 +136,10 @@ namespace ISFactory.Tests.App
             Assert.Single(Answering(ListButtons(list).DeleteButton.PerformClick));
             Assert.Equal(new[] { tag + " related" }, Names<Company>(list, company => company.Name));
             Assert.Null(CompanyDAO.LoadByKey(created.Key));
+            using (ISession session = TestContext.Get<ISessionFactory>("SessionFactory").OpenSession())
+            {
+                Assert.Null(session.Get<Address>(created.Addresses.Single().Key));
+            }
             list.Close();
         }
 

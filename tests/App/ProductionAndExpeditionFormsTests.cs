@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using ISFactory.Data.MaterialStock;
 using ISFactory.Data.Production;
+using ISFactory.Data.ProductionParts;
 using ISFactory.Data.ProductionPlanning;
 using ISFactory.Model.MaterialStock;
 using ISFactory.Model.Production;
@@ -9,6 +12,7 @@ using ISFactory.Model.ProductionDescription;
 using ISFactory.Model.ProductionParts;
 using ISFactory.Model.ProductionPlanning;
 using ISFactory_nHib.Expedice;
+using ISFactory_nHib.Tisky;
 using ISFactory_nHib.Vyroba;
 using ISFramework.Windows.Controls;
 using Xunit;
@@ -97,15 +101,24 @@ namespace ISFactory.Tests.App
             Assert.Matches("^P-[0-9a-f]+/3$", Ui.Find<ISTextBox>(form, "PackagesToConsumeISTextBox").Text);
 
             ProductionPlan shown = null;
+            decimal proposed = 0;
             Ui.WhileModal(Ui.Find<Button>(form, "VyrabetButton").PerformClick, dialog =>
             {
                 shown = (ProductionPlan)((ProductionDataEntry)dialog).Parameters["ProductionPlanKey"];
                 Ui.Find<NumericUpDown>(dialog, "QuantityNumericUpDown").Value = 2;
                 Ui.Find<Button>(dialog, "OkButton").PerformClick();
             });
+            // The second time the dialog proposes what is left of the plan.
+            Select(grid, plans[1]);
+            Ui.WhileModal(Ui.Find<Button>(form, "VyrabetButton").PerformClick, dialog =>
+            {
+                proposed = Ui.Find<NumericUpDown>(dialog, "QuantityNumericUpDown").Value;
+                dialog.Close();
+            });
             form.Close();
 
             Assert.Equal(plans[1], shown);
+            Assert.Equal(1, proposed);
             Assert.Null(LoadPlan(plans[0].Key).ProductionPartNumber);
             Assert.Equal(2, LoadPlan(plans[1].Key).ProductionPartNumber.QuantityOfProduced);
         }
@@ -170,6 +183,35 @@ namespace ISFactory.Tests.App
             Assert.Equal("0", Ui.Find<ISTextBox>(form, "RealQuantityISTextBox").Text);
             form.Close();
             Assert.Null(Get<IProductionPartNumberDAO>("ProductionPartNumberDAO").LoadByKey(number.Key).ProductionPartOrder);
+        }
+
+        [Fact]
+        public void UncompletedOrderEdit_DoubleClickOnAnAssignedPartNumberPrintsItsOdetteLabel()
+        {
+            ProductionPart part = Get<IProductionPartDAO>("ProductionPartDAO").LoadByKey("VD001");
+            Order order = NewOrder(null, DateTime.Now, false, Tuple.Create(part, 40));
+            Batch batch = Batch(Material(), Point());
+            Package package = Get<IPackageDAO>("PackageDAO").SaveOrUpdateAndReload(new Package { Key = NewKey("P"), Batch = batch, DeliveryNoteNumber = "PAL-77" });
+            ProductionPartNumber number = new ProductionPartNumber { ProductionPart = part, QuantityOfProduced = 40 };
+            number.PackageRegistrationPointPasses.Add(new PackageRegistrationPointPass { Package = package, QuantityOfUnits = 1, IsForConsume = true });
+            number = Get<IProductionPartNumberDAO>("ProductionPartNumberDAO").SaveOrUpdateAndReload(number);
+            UncompletedOrderEdit form = Ui.Open<UncompletedOrderEdit>("UncompletedOrderEdit", "EditedObject", order);
+            ShowLine(form, order.ProductionPartOrders[0]);
+            Assign(form, number);
+
+            string folder = LabelFormsTests.NewLabelFolder();
+            List<Form> dialogs = Ui.WhileModal(() => Ui.DoubleClick(Ui.Find<ISDataGridView>(form, "AssignedPartNumbersISDataGridView"), 0), odette =>
+            {
+                Ui.Find<ISNumericUpDown>(odette, "QuantityOfPackageISNumericUpDown").Text = "4";
+                Ui.Find<Button>(odette, "TiskButton").PerformClick();
+                odette.Close();
+            });
+            form.Close();
+
+            Assert.IsType<PrintOfOdette>(dialogs.Single());
+            Dictionary<string, string> label = LabelFormsTests.Labels(folder).Single();
+            Assert.Equal(new[] { "VD001", "VD001", batch.Name, "PAL-77", order.Number, "40", "4", "1.00000", "1.00000" },
+                new[] { "CisloDilu", "NazevDilu", "CisloSarze", "CisloPalety", "CisloObjednavky", "PocetKusu", "PocetBeden", "KgNetto", "KgBrutto" }.Select(key => label[key]));
         }
 
         [Fact]

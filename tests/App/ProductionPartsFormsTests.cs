@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ISFactory.Data.Core;
@@ -17,6 +18,7 @@ using ISFactory_nHib.ProductionParts;
 using ISFramework.Windows.Controls;
 using ISFramework.Windows.Controls.Utils;
 using Xunit;
+using ZedGraph;
 
 namespace ISFactory.Tests.App
 {
@@ -259,7 +261,7 @@ namespace ISFactory.Tests.App
         }
 
         [Fact]
-        public void ProductionPartEdit_FiltersThePassesByMaterialThenBatchThenPackageAndByDate()
+        public void ProductionPartEdit_FiltersThePassesByMaterialThenBatchThenPackageAndByDateAndDrawsTheirGraphWhenSwitchedOn()
         {
             ProductionPart part = Part(null, null);
             RegistrationPoint point = BusinessData.Point();
@@ -271,7 +273,10 @@ namespace ISFactory.Tests.App
             Package march = Package(BusinessData.Batch(material, point), point, new DateTime(2020, 3, 10));
 
             ProductionPartEdit form = Ui.Open<ProductionPartEdit>("ProductionPartEdit", "EditedObject", part);
-            Ui.Find<TabControl>(form, "tabControl1").SelectedIndex = 2;
+            TabControl tabs = Ui.Find<TabControl>(form, "tabControl1");
+            tabs.SelectedIndex = 3; // the graph's tab, first shown with the graph switched off
+            Ui.Pump();
+            tabs.SelectedIndex = 2;
             ISDropDownList packages = Ui.Find<ISDropDownList>(form, "PackageISDropDownList");
             Assert.False(packages.Enabled);
             Ui.Find<ISDropDownList>(form, "MaterialISDropDownList").SelectedItem = material;
@@ -287,7 +292,26 @@ namespace ISFactory.Tests.App
             Ui.Find<ISDateTimePicker>(form, "DateOdISDateTimePicker").FormParameterValue = new DateTime(2020, 1, 11);
             Ui.Find<ISDateTimePicker>(form, "DateDoISDateTimePicker").FormParameterValue = new DateTime(2020, 2, 10);
             Assert.Equal(new[] { february }, FilteredPackages(form));
-            Assert.False(Ui.Find<Control>(form, "zedGraphControl1").Visible);
+            ZedGraphControl graph = Ui.Find<ZedGraphControl>(form, "zedGraphControl1");
+            Assert.False(graph.Visible);
+
+            CheckBox graphSwitch = Ui.Find<CheckBox>(form, "ShowGraphCheckBox");
+            Assert.True(graphSwitch.Visible);
+            graphSwitch.Checked = true;
+            FilteredPackages(form);
+            tabs.SelectedIndex = 3;
+            Ui.Pump();
+            Assert.True(graph.Visible);
+            // On the screen, the middle of the graph is its white chart (Mono left a graph hidden at the tab's first showing off the page).
+            using (Bitmap screen = new Bitmap(1, 1))
+            {
+                using (Graphics graphics = Graphics.FromImage(screen))
+                {
+                    graphics.CopyFromScreen(graph.PointToScreen(new Point(graph.Width / 2, graph.Height / 2)), Point.Empty, new Size(1, 1));
+                }
+                Assert.Equal(Color.White.ToArgb(), screen.GetPixel(0, 0).ToArgb());
+            }
+            Assert.Equal(new[] { "Naskladnění", "Spotřeba", "Zbývající" }, graph.GraphPane.CurveList.Select(curve => curve.Label.Text));
             form.Close();
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -207,14 +206,14 @@ namespace ISFactory.Tests.App
         public void ProductionPlanDetail_OpenedFromTheMonitor_ProducesThePlanWithAPackageTheLimitAllowsAToolAndAResponsiblePerson()
         {
             Plant plant = new Plant(2, 5);
-            Person responsible = ResponsiblePerson();
+            Person responsible = null;
             Tool tool = TestContext.Get<IToolDAO>("ToolDAO").LoadByNameUnique("Cutter");
             ProductionMonitoringForm monitor = OpenMonitor(plant.Point, plant.Part, "SVP-Z");
             ISDataGridView plans = Ui.Find<ISDataGridView>(monitor, "ProductionPlanISDataGridView");
 
             List<Form> boxes = null;
             string saved = null;
-            Ui.WhileModal(() => DoubleClick(plans, 0), Guarded(detail =>
+            Ui.WhileModal(() => Ui.DoubleClick(plans, 0), Guarded(detail =>
             {
                 Assert.Single(Rows<MaterialConsumption>(Ui.Find<ISDataGridView>(detail, "MaterialConsumtionISDataGridView")));
                 boxes = Ui.WhileModal(() =>
@@ -226,7 +225,10 @@ namespace ISFactory.Tests.App
                 Assert.Single(Rows<object>(Ui.Find<ISDataGridView>(detail, "EnteredPackagesISDataGridView")));
                 Ui.Find<ISDropDownList>(detail, "ToolsISDropDownList").SelectedItem = tool;
                 Ui.Find<Button>(detail, "AddNastrojeButton").PerformClick();
-                Ui.Find<ISDropDownList>(detail, "ResponsiblePersonISDropDownList").SelectedItem = responsible;
+                ISDropDownList persons = Ui.Find<ISDropDownList>(detail, "ResponsiblePersonISDropDownList");
+                responsible = persons.ISDropDownListInternal.Items.OfType<Person>().Single(person => !person.IsNull);
+                Assert.Equal("Jan Novak", responsible.Name); // the responsible person the test filler seeds
+                persons.SelectedItem = responsible;
                 saved = Ui.WhileModal(Ui.Find<Button>(detail, "VyrobitButton").PerformClick).Single().Text;
             }));
             Rethrow();
@@ -257,7 +259,7 @@ namespace ISFactory.Tests.App
             TestContext.Get<IProductionPlanDAO>("ProductionPlanDAO").SaveOrUpdate(plan);
             ProductionMonitoringForm monitor = OpenMonitor(plant.Point, plant.Part, "SVP-V");
 
-            List<Form> windows = Ui.WhileModal(() => DoubleClick(Ui.Find<ISDataGridView>(monitor, "ProductionPlanISDataGridView"), 0));
+            List<Form> windows = Ui.WhileModal(() => Ui.DoubleClick(Ui.Find<ISDataGridView>(monitor, "ProductionPlanISDataGridView"), 0));
             monitor.Close();
             // The refusal only: the detail closes before it checks the stock (which holds nothing here).
             Assert.Single(windows.Where(window => !(window is ProductionPlanDetail)));
@@ -270,7 +272,7 @@ namespace ISFactory.Tests.App
             Plant plant = new Plant(2, 1);
             ProductionMonitoringForm monitor = OpenMonitor(plant.Point, plant.Part, "SVP-Z");
 
-            List<Form> windows = Ui.WhileModal(() => DoubleClick(Ui.Find<ISDataGridView>(monitor, "ProductionPlanISDataGridView"), 0));
+            List<Form> windows = Ui.WhileModal(() => Ui.DoubleClick(Ui.Find<ISDataGridView>(monitor, "ProductionPlanISDataGridView"), 0));
             monitor.Close();
             Assert.Single(windows.Where(window => !(window is ProductionPlanDetail)));
             Assert.Null(BusinessData.LoadPlan(plant.Plan.Key).ProductionPartNumber);
@@ -323,19 +325,6 @@ namespace ISFactory.Tests.App
             public ProductionPlan Plan { get; private set; }
         }
 
-        /// <summary>A new person of the home company in the responsible position.</summary>
-        private static Person ResponsiblePerson()
-        {
-            Person person = TestContext.Get<IPersonDAO>("PersonDAO").SaveOrUpdateAndReload(new Person { FirstName = "Responsible", Surname = BusinessData.NewKey("P") });
-            ICompanyDAO companyDAO = TestContext.Get<ICompanyDAO>("CompanyDAO");
-            Company home = companyDAO.LoadByKey(Utils.HomeCompany.Key);
-            PositionOfPersonInCompany position = TestContext.Get<IPositionOfPersonInCompanyDAO>("PositionOfPersonInCompanyDAO")
-                .LoadFilter(new CriteriaParameters { new CriteriaParameter("URI", "PoziceOsobyVeFirmeZodpovedna") }).Single();
-            home.PersonInCompanies.Add(new PersonInCompany { Company = home, Person = person, PositionOfPersonInCompany = position });
-            companyDAO.SaveOrUpdate(home);
-            return person;
-        }
-
         private static ProductionMonitoringForm OpenMonitor(RegistrationPoint point, ProductionPart part, string stateKey)
         {
             ProductionMonitoringForm monitor = Ui.Open<ProductionMonitoringForm>("ProductionMonitoringForm");
@@ -370,13 +359,6 @@ namespace ISFactory.Tests.App
             grid.CurrentCell = grid.Rows[index].Cells.Cast<DataGridViewCell>().First(cell => cell.Visible);
             grid.Rows[index].Selected = true;
             Ui.Pump();
-        }
-
-        private static void DoubleClick(ISDataGridView grid, int index)
-        {
-            Select(grid, index);
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, index) });
         }
 
         private static void SaveAndClose(Form edit)

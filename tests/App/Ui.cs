@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using ISFramework.Windows.Forms;
 
@@ -29,6 +30,17 @@ namespace ISFactory.Tests.App
             {
                 Application.DoEvents();
             }
+        }
+
+        /// <summary>Selects the row of that index and double-clicks it, as the mouse does.</summary>
+        public static void DoubleClick(DataGridView grid, int index)
+        {
+            grid.ClearSelection();
+            grid.CurrentCell = grid.Rows[index].Cells.Cast<DataGridViewCell>().First(cell => cell.Visible);
+            grid.Rows[index].Selected = true;
+            Pump();
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, index) });
         }
 
         /// <summary>The control of that name on the form (designer fields are private).</summary>

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
+using System.Windows.Forms;
 using ZedGraph;
 
 namespace ISFramework.Windows.Controls.Graphics
@@ -30,7 +31,7 @@ namespace ISFramework.Windows.Controls.Graphics
             curves.Add(new Curve { TimeLine = timeLine, Color = color, Label = label });
         }
 
-        /// <summary>Replaces the drawn curves by the added time lines.</summary>
+        /// <summary>Replaces the drawn curves by the added time lines and shows the control.</summary>
         public void DrawGraph()
         {
             GraphPane pane = control.GraphPane;
@@ -45,6 +46,17 @@ namespace ISFramework.Windows.Controls.Graphics
                 }
                 pane.AddCurve(curve.Label, points, curve.Color, SymbolType.None);
             }
+            // Under Mono a control that was hidden when its tab page was first shown stays outside the page;
+            // added again at the same index, it is laid out in the page again.
+            Control parent = control.Parent;
+            if (parent != null)
+            {
+                int index = parent.Controls.GetChildIndex(control);
+                parent.Controls.Remove(control);
+                parent.Controls.Add(control);
+                parent.Controls.SetChildIndex(control, index);
+            }
+            control.Visible = true;
             control.AxisChange();
             control.Invalidate();
         }
