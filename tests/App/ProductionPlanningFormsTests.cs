@@ -57,7 +57,7 @@ namespace ISFactory.Tests.App
             ISDataGridView grid = Ui.Find<ISDataGridView>(list, "isDataGridView");
             Assert.Equal(new[] { code }, Rows<Project>(grid).Select(project => project.Key).ToArray());
 
-            Select(grid, 0);
+            Ui.Select(grid, 0);
             Ui.WhileModal(buttons.EditButton.PerformClick, Guarded(edit =>
             {
                 Assert.Equal(code, Ui.Find<ISTextBox>(edit, "CodeISTextBox").Text);
@@ -90,7 +90,7 @@ namespace ISFactory.Tests.App
             ISDataGridView grid = Ui.Find<ISDataGridView>(list, "isDataGridView");
             Assert.Equal(new[] { order.Key }, Rows<Order>(grid).Select(row => row.Key).ToArray());
 
-            Select(grid, 0);
+            Ui.Select(grid, 0);
             ButtonsListUserControl buttons = Ui.Find<ButtonsListUserControl>(list, "buttonsListUserControl");
             Ui.WhileModal(buttons.EditButton.PerformClick, Guarded(edit => SavePartOrder(edit, part, machine, 3)));
             Rethrow();
@@ -146,7 +146,7 @@ namespace ISFactory.Tests.App
             Ui.Find<ISDropDownList>(form, "CompanyISDropDownList").SelectedItem = supplier;
             ISDataGridView unassigned = Ui.Find<ISDataGridView>(form, "UnassignedMaterialsISDataGridView");
             Assert.All(Rows<Material>(unassigned), material => Assert.Equal(supplier, material.Company));
-            Select(unassigned, Rows<Material>(unassigned).FindIndex(material => material.Key == "M002"));
+            Ui.Select(unassigned, Rows<Material>(unassigned).FindIndex(material => material.Key == "M002"));
             Ui.Find<ISNumericUpDown>(form, "QuantityOfUnitsISNumericUpDown").Value = 2;
             Ui.Find<Button>(form, "AddButton").PerformClick();
 
@@ -159,7 +159,7 @@ namespace ISFactory.Tests.App
 
             ISDataGridView assigned = Ui.Find<ISDataGridView>(form, "AssignedMaterialsISDataGridView");
             Assert.Single(Rows<MaterialConsumption>(assigned));
-            Select(assigned, 0);
+            Ui.Select(assigned, 0);
             Ui.Find<Button>(form, "RemoveButton").PerformClick();
             form.Close();
             Assert.Empty(consumptionDAO.GetListPrirazeneMaterialy(part));
@@ -243,7 +243,7 @@ namespace ISFactory.Tests.App
 
             Ui.Find<ISDropDownList>(monitor, "ProductionPlanStateDropDownList").SelectedItem = State("SVP-V");
             Ui.Find<Button>(monitor, "FilterButton").PerformClick();
-            Select(plans, 0);
+            Ui.Select(plans, 0);
             Assert.Single(Rows<object>(Ui.Find<ISDataGridView>(monitor, "PackageRegistrationPointPassISDataGridView")));
             Assert.Single(Rows<object>(Ui.Find<ISDataGridView>(monitor, "ProductionPartNumberPassISDataGridView")));
             Assert.Equal(new[] { tool }, Rows<Tool>(Ui.Find<ISDataGridView>(monitor, "ToolsISDataGridView")));
@@ -351,14 +351,6 @@ namespace ISFactory.Tests.App
         private static List<T> Rows<T>(ISDataGridView grid)
         {
             return grid.Rows.Cast<DataGridViewRow>().Select(row => row.DataBoundItem).OfType<T>().ToList();
-        }
-
-        private static void Select(ISDataGridView grid, int index)
-        {
-            grid.ClearSelection();
-            grid.CurrentCell = grid.Rows[index].Cells.Cast<DataGridViewCell>().First(cell => cell.Visible);
-            grid.Rows[index].Selected = true;
-            Ui.Pump();
         }
 
         private static void SaveAndClose(Form edit)

@@ -32,13 +32,19 @@ namespace ISFactory.Tests.App
             }
         }
 
-        /// <summary>Selects the row of that index and double-clicks it, as the mouse does.</summary>
-        public static void DoubleClick(DataGridView grid, int index)
+        /// <summary>Makes the row of that index the selected one, as a click on it does.</summary>
+        public static void Select(DataGridView grid, int index)
         {
             grid.ClearSelection();
             grid.CurrentCell = grid.Rows[index].Cells.Cast<DataGridViewCell>().First(cell => cell.Visible);
             grid.Rows[index].Selected = true;
             Pump();
+        }
+
+        /// <summary>Selects the row of that index and double-clicks it, as the mouse does.</summary>
+        public static void DoubleClick(DataGridView grid, int index)
+        {
+            Select(grid, index);
             typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, index) });
         }
