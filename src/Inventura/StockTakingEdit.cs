@@ -23,6 +23,7 @@ namespace ISFactory_nHib.Inventura
         public ISFactory.Business.StockTaking.StockTakingOfStockBC StockTakingOfStockBC { get; set; }
         public ISFactory.Data.MaterialStock.IMaterialDAO MaterialDAO { get; set; }
         public ISFactory.Data.ProductionParts.IProductionPartDAO ProductionPartDAO { get; set; }
+        public ISFramework.Windows.Controls.Interface.IPrint IPrint { get; set; }
         protected EditController<ISFactory.Model.StockTaking.StockTaking> EditController { get; set; }
 
         public StockTakingEdit()
@@ -71,8 +72,24 @@ namespace ISFactory_nHib.Inventura
             ChangeVisibility();
         }
 
+        /// <summary>
+        /// Prints the stock-taking on the form, its items in their order as Polozka1, Polozka2, ...
+        /// </summary>
         private void PrintButton_Click(object sender, EventArgs e)
         {
+            ISFactory.Model.StockTaking.StockTaking stockTaking = EditController.Entity;
+            Dictionary<string, string> values = new Dictionary<string, string>();
+            values["Inventura"] = Convert.ToString(stockTaking.Key);
+            values["TypInventury"] = Convert.ToString(stockTaking.StockTakingType);
+            values["DatumVytvoreni"] = stockTaking.DateOfCreation.ToShortDateString();
+            values["Poznamka"] = stockTaking.Note;
+            for (int i = 0; i < stockTaking.StockTakingItems.Count; i++)
+            {
+                StockTakingItem item = stockTaking.StockTakingItems[i];
+                string part = item.Material != null ? item.Material.Key + ";" + item.Material.Name : item.ProductionPart.Key + ";" + item.ProductionPart.Name;
+                values["Polozka" + (i + 1)] = string.Format("{0};{1};{2}", part, item.QuantityOnStock, item.QuantityCounted);
+            }
+            IPrint.Print(values);
         }
 
         private void EditController_OnBindComplete(object sender, EventArgs e)

@@ -431,6 +431,7 @@ namespace ISFactory.Tests.App
             StockTakingType type = TestContext.Get<IStockTakingTypeDAO>("StockTakingTypeDAO").LoadAll().Single(item => item.URI == typeUri);
             string note = BusinessData.NewKey("INV");
 
+            string folder = LabelFormsTests.NewLabelFolder();
             InventuraList form = Ui.Open<InventuraList>("InventuraList");
             Ui.WhileModal(ListButtons(form).NewButton.PerformClick, dialog =>
             {
@@ -440,6 +441,7 @@ namespace ISFactory.Tests.App
                 Ui.Find<TabControl>(dialog, "tabControl1").SelectedIndex = 1;
                 Select(dialog, ofMaterial ? "MaterialISDropDownList" : "ProductionPartISDropDownList", ofMaterial ? (object)material : part);
                 Click(dialog, "CreateStockTakingItemsButton");
+                Click(dialog, "PrintButton");
                 Ui.Find<ISCheckBox>(dialog, "UzavrenaISCheckBox").Checked = ofMaterial;
                 EditButtons(dialog).SaveAndCloseButton.PerformClick();
             });
@@ -450,6 +452,11 @@ namespace ISFactory.Tests.App
             Assert.Equal(type, saved.StockTakingType);
             Assert.Equal(ofMaterial, saved.Closed);
             Assert.Equal(ofMaterial ? new object[] { material, null, 9 } : new object[] { null, part, 0 }, new object[] { line.Material, line.ProductionPart, line.QuantityOnStock });
+            Assert.Equal(new Dictionary<string, string>
+            {
+                { "Inventura", saved.Key.ToString() }, { "TypInventury", type.Name }, { "DatumVytvoreni", saved.DateOfCreation.ToShortDateString() }, { "Poznamka", note },
+                { "Polozka1", ofMaterial ? material.Key + ";" + material.Name + ";9;0" : part.Key + ";" + part.Name + ";0;0" },
+            }, LabelFormsTests.Labels(folder).Single());
         }
     }
 }
