@@ -58,6 +58,7 @@ using Spring.Data.NHibernate.Support;
 
             // With no registration point and the check flag off, the message is shown and only the
             // "isfactory" login may continue. That login continues with a null registration point.
+            // With the check flag on, an unknown registration point is refused for every login.
             if (rp == null && !RegistreionpointDoCheck)
             {
                         MessageBox.Show(string.Format("Neplatný evidenční bod :{0}", RegistrationPointCode));
@@ -65,6 +66,11 @@ using Spring.Data.NHibernate.Support;
                         {
                             return;
                         }
+                }
+                else if (rp == null)
+                {
+                    MessageBox.Show(string.Format("Neplatný evidenční bod :{0}", RegistrationPointCode));
+                    return;
                 }
                 else
                 {

@@ -107,23 +107,24 @@ namespace ISFactory_nHib.MaterialStock {
     }
 
     private void SaveAndCloseButton_Click(object sender, EventArgs e) {
-      this.SavePackage();
-      // The form closes even when the save returned early on a validation failure.
-      this.Close();
+      // The form stays open when the save returned early on a validation failure.
+      if (this.SavePackage()) {
+        this.Close();
+      }
     }
 
-    private void SavePackage() {
+    private bool SavePackage() {
       // The spinner has no explicit minimum, so a value below 1 is rejected here and nothing is
       // booked or stored.
       if (this.QuantityOfPassUnitsISNumericUpDown.Value < 1) {
         System.Windows.Forms.MessageBox.Show(this, "Počet jednotek balení nebo pohybu jsou menší než 1", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
-        return;
+        return false;
       }
 
       Package package = this.EditController.FillEntity();
       // A null result means the form could not be filled into an entity, so nothing is booked or
       // stored.
-      if (package == null) { return; }
+      if (package == null) { return false; }
       // Books the package's entry at the selected check point for the chosen number of movement
       // units, before it is stored. The spinner caps at 10000, so the int cast cannot overflow.
       this.PackageRegistrationPointPassBC.AddPruchodToSklad(package, this.RegistrationPointISDropDownList.SelectedValue as RegistrationPoint, (int)this.QuantityOfPassUnitsISNumericUpDown.Value, Utils.LoggedUser);
@@ -137,6 +138,7 @@ namespace ISFactory_nHib.MaterialStock {
       // shows its movements.
       DisableEditButtons();
       this.EditController.Bind();
+      return true;
 
     }
     #endregion

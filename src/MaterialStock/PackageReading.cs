@@ -241,6 +241,11 @@ namespace ISFactory_nHib.MaterialStock
         /// </summary>
         private void ClearOperaceControls()
         {
+            // The removed labels and text boxes are disposed, so their handles and handlers go with them.
+            for (int i = OperacePanel.Controls.Count - 1; i >= 0; i--)
+            {
+                OperacePanel.Controls[i].Dispose();
+            }
             OperacePanel.Controls.Clear();
         }
 

@@ -19,6 +19,11 @@ namespace ISFactory_nHib.ProductionPlanning
             {
                 components.Dispose();
             }
+            // The refresh timer is not a component of the form, so it is stopped and released here.
+            if (disposing && (Timer != null))
+            {
+                Timer.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -952,7 +957,12 @@ namespace ISFactory_nHib.ProductionPlanning
 
         void ProductionPlanEditController_OnBind(object sender, System.EventArgs e)
         {
-            if (ProductionPlanEditController.Entity.ProductionPartNumber == null) return;
+            // A plan without a part number has no tools, so the previous plan's tools are cleared.
+            if (ProductionPlanEditController.Entity.ProductionPartNumber == null)
+            {
+                ToolsISDataGridView.FormParameterValue = null;
+                return;
+            }
 
             System.Collections.Generic.List<ISFactory.Model.ProductionDescription.Tool> tools = new System.Collections.Generic.List<ISFactory.Model.ProductionDescription.Tool>();
 

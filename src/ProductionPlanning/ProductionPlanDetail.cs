@@ -727,8 +727,11 @@ namespace ISFactory_nHib.ProductionPlanning
             QuantityOfProduced = QuantityOfPlanned;
 
             QuantityOfPlannedISTextBox.Text = QuantityOfPlanned.ToString();
-            // Fires QuantityOfProducedNumericUpDownValueChanged. The control's Maximum is 10000,
-            // and a larger planned quantity makes this assignment throw.
+            // The controls' Maximum is 10000; a larger planned quantity raises it to the plan, so
+            // the produced and scrap counts can hold the whole plan.
+            QuantityOfProducedNumericUpDown.Maximum = Math.Max(QuantityOfProducedNumericUpDown.Maximum, QuantityOfPlanned);
+            QuantityOfWastersNumericUpDown.Maximum = QuantityOfProducedNumericUpDown.Maximum;
+            // Fires QuantityOfProducedNumericUpDownValueChanged.
             QuantityOfProducedNumericUpDown.Value = QuantityOfProduced;
 
             EnteredPackages.ProductionPlan = EditController.Entity;
@@ -756,7 +759,8 @@ namespace ISFactory_nHib.ProductionPlanning
             SuitablePackagesISDataGridView.CellDoubleClick += delegate(object sender, DataGridViewCellEventArgs cellArgs) {
 
                 // Copies only the package code. The unit count still has to be typed before the
-                // package is added.
+                // package is added. A double-click on the column header (row -1) copies nothing.
+                if (cellArgs.RowIndex < 0) return;
                 PackageCodeISTextBox.Text = PackagesToConsume[cellArgs.RowIndex].Package.Key;
 
             };
@@ -906,8 +910,8 @@ namespace ISFactory_nHib.ProductionPlanning
         private void AddEnteredPackage() {
 
             int quantityOfUnits = 0;
-            // Only the upper bound against the stock is checked below.
-            if (!int.TryParse(QuantityOfPackageUnitsISTextBox.Text, out quantityOfUnits))
+            // At least one unit must be entered; the upper bound against the stock is checked below.
+            if (!int.TryParse(QuantityOfPackageUnitsISTextBox.Text, out quantityOfUnits) || quantityOfUnits < 1)
             {
                 MessageBox.Show("Neplatný počet jednotek balení","Chyba!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -1065,7 +1069,8 @@ namespace ISFactory_nHib.ProductionPlanning
 
         private void ProduceButton_Click(object sender, EventArgs e) {
 
-            if (ResponsiblePersonISDropDownList.SelectedItem == null)
+            // The person checked is the one the selection handler gave EnteredPackages, which is saved.
+            if (EnteredPackages.ResponsiblePerson == null)
             {
                 MessageBox.Show("Odpovědná osoba je povinná !","Chyba!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

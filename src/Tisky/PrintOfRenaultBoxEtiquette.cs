@@ -307,8 +307,8 @@ namespace ISFactory_nHib.Tisky
     private void PrintController_OnPrint(Dictionary<string, string> inputValues)
     {
       int nb = 1;
-      int.TryParse(NBISTextBox.Text, out nb);
-      // The NB field sets how many labels the print produces.
+      // The NB field sets how many labels the print produces; an empty or non-numeric field keeps one.
+      if (!int.TryParse(NBISTextBox.Text, out nb)) nb = 1;
       PrintController.IPrint.NumberOfSerializedLabels = nb;
       // The date parameter is overwritten in place with a "D" prefix, so the text "05/03/24" is
       // sent as "D05/03/24". The barcode fields added below follow the same pattern: a fixed

@@ -116,7 +116,11 @@ namespace ISFactory_nHib.Tisky
         {
             ProductionPart part = ProductionPartISDropDownList.SelectedItem as ProductionPart;
 
-            // Clear the material controls
+            // Clear the material controls, disposing the removed ones
+            for (int i = this.MaterialsGroupBox.Controls.Count - 1; i >= 0; i--)
+            {
+                this.MaterialsGroupBox.Controls[i].Dispose();
+            }
             this.MaterialsGroupBox.Controls.Clear();
 
             if (part == null || part.IsNull)

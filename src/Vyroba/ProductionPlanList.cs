@@ -134,7 +134,8 @@ namespace ISFactory_nHib.Vyroba
             ProductionWorkFlowBC.UpdateProductionWorkFlowResult result =
                 ProductionWorkFlowBC.EnsureReserveOnStock(Utils.RegistrationPoint, EditController.Entity);
             // The package list is rebuilt only when the stock check returns OK. On any other
-            // result the text box keeps whatever it showed before.
+            // result the text box is left empty, so no previous plan's packages stay shown.
+            PackagesToConsumeISTextBox.Text = string.Empty;
             if (result != ProductionWorkFlowBC.UpdateProductionWorkFlowResult.OK)
                 return;
 

@@ -262,7 +262,7 @@ namespace ISFactory_nHib._Test {
             CreateBaleni(sarze201, "BN00013", ebMat);
             // i = 0..299 gives 300 packages, "BN000" through "BN00299".
             for (int i = 0; i < 300; i++) {
-                CreateBaleni(sarze102, "BN00" + i, ebMat);
+                CreateBaleni(sarze201, "BN00" + i, ebMat);
             }
         }
 
@@ -555,7 +555,7 @@ namespace ISFactory_nHib._Test {
             op = new Operation();
             op.PackageMapping = providedReadResults[3];
             op.MaxLengthOfRead = 10;
-            op.IndexOf = 2;
+            op.IndexOf = 3;
             op.Prefix = "E";
             op.Profile = prof;
             OperationDAO.SaveOrUpdate(op);

@@ -285,6 +285,8 @@ namespace ISFactory.Tests.App
 
             Assert.Single(Ui.WhileModal(EditButtons(form).SaveAndCloseButton.PerformClick));
             Assert.Empty(TestContext.Get<IBatchDAO>("BatchDAO").LoadByKey(batch.Key).Package);
+            Assert.True(form.Visible); // the entered package stays for correction
+            form.Close();
         }
 
         [Fact]
@@ -356,6 +358,7 @@ namespace ISFactory.Tests.App
             Assert.Equal(profile.Company, record.Company);
             Assert.Equal(new[] { "1", "22" }, record.Items.Select(item => item.ReadedData).ToArray());
             Assert.Equal(new[] { "", "" }, Ui.Find<Panel>(form, "OperacePanel").Controls.OfType<TextBox>().Select(input => input.Text).ToArray());
+            Assert.All(inputs, input => Assert.True(input.IsDisposed)); // the replaced inputs are released
             form.Close();
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -199,7 +200,12 @@ namespace ISFactory.Tests.App
             Assert.Equal(2, Rows<ProductionPlan>(grid).Count);
             start.PerformClick();
             Assert.True(Ui.Find<Button>(monitor, "FilterButton").Enabled);
+
+            // Closed while monitoring, the form stops its timer.
+            start.PerformClick();
+            System.Timers.Timer timer = (System.Timers.Timer)typeof(ProductionMonitoringForm).GetProperty("Timer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(monitor);
             monitor.Close();
+            Assert.False(timer.Enabled);
         }
 
         [Fact]
@@ -264,6 +270,21 @@ namespace ISFactory.Tests.App
             // The refusal only: the detail closes before it checks the stock (which holds nothing here).
             Assert.Single(windows.Where(window => !(window is ProductionPlanDetail)));
             Assert.Equal("SVP-V", BusinessData.LoadPlan(plan.Key).ProductionPlanState.Key);
+        }
+
+        [Fact]
+        public void ProductionPlanDetail_OpensAPlanAboveTheCountersMaximumWithTheWholePlanProduced()
+        {
+            Plant plant = new Plant(10001, 10001);
+            ProductionMonitoringForm monitor = OpenMonitor(plant.Point, plant.Part, "SVP-Z");
+            decimal produced = 0;
+            Ui.WhileModal(() => Ui.DoubleClick(Ui.Find<ISDataGridView>(monitor, "ProductionPlanISDataGridView"), 0), detail =>
+            {
+                produced = Ui.Find<NumericUpDown>(detail, "QuantityOfProducedNumericUpDown").Value;
+                detail.Close();
+            });
+            monitor.Close();
+            Assert.Equal(10001, produced);
         }
 
         [Fact]

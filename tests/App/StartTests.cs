@@ -5,8 +5,10 @@ using ISFactory.Data.Core;
 using ISFactory.Data.Party;
 using ISFactory.Data.ProductionDescription;
 using ISFactory.Data.ProductionPlanning;
+using ISFactory.Data.ScanProfiles;
 using ISFactory.Data.Security;
 using ISFactory.Model.Core;
+using ISFactory.Model.ScanProfiles;
 using ISFactory.Model.Security;
 using ISFactory_nHib;
 using ISFactory_nHib.Core;
@@ -28,6 +30,8 @@ namespace ISFactory.Tests.App
             IList plans = TestContext.Get<IProductionPlanDAO>("ProductionPlanDAO")
                 .LoadForProduction(TestContext.Get<IRegistrationPointDAO>("RegistrationPointDAO").LoadByKey("EBV-001"), "SVP-V");
             Assert.NotEmpty(plans);
+            Profile profile = TestContext.Get<IProfileDAO>("ProfileDAO").LoadAll().Where(item => item.Name == "Profil1").OrderBy(item => item.Key).Last();
+            Assert.Equal(new[] { 0, 1, 2, 3 }, profile.Operations.Select(operation => operation.IndexOf).ToArray());
         }
 
         [Fact]
@@ -68,6 +72,26 @@ namespace ISFactory.Tests.App
             roles.PerformClick();
             Ui.Pump();
             Assert.NotSame(first, main.MdiChildren.OfType<RuleList>().Single());
+        }
+
+        [Fact]
+        public void Login_WithTheCheckOnRefusesAnUnknownRegistrationPoint()
+        {
+            LoginForm login = new LoginForm
+            {
+                UserDAO = TestContext.Get<IUserDAO>("UserDAO"),
+                RegistrationPointDAO = TestContext.Get<IRegistrationPointDAO>("RegistrationPointDAO"),
+                CompanyDAO = TestContext.Get<ICompanyDAO>("CompanyDAO"),
+                RegistrationPointCode = TestContext.Unique("NoPoint"),
+                RegistreionpointDoCheck = true
+            };
+            login.Show();
+            Ui.Pump();
+            Ui.Find<TextBox>(login, "LoginTextBox").Text = "isfactory";
+            Ui.Find<TextBox>(login, "HesloTextBox").Text = "<password>";
+            Assert.Single(Ui.WhileModal(Ui.Find<Button>(login, "LoginButton").PerformClick));
+            Assert.True(login.Visible);
+            login.Close();
         }
 
         [Fact]
