@@ -56,21 +56,16 @@ using Spring.Data.NHibernate.Support;
 
                 RegistrationPoint rp = RegistrationPointDAO.LoadByKey(RegistrationPointCode);
 
-            // With no registration point and the check flag off, the message is shown and only the
-            // "isfactory" login may continue. That login continues with a null registration point.
-            // With the check flag on, an unknown registration point is refused for every login.
-            if (rp == null && !RegistreionpointDoCheck)
+            // With no registration point the message is shown. With the check flag on every login
+            // is refused; with it off only the "isfactory" login may continue, with a null
+            // registration point.
+            if (rp == null)
             {
                         MessageBox.Show(string.Format("Neplatný evidenční bod :{0}", RegistrationPointCode));
-                        if (user.Login != "isfactory")
+                        if (RegistreionpointDoCheck || user.Login != "isfactory")
                         {
                             return;
                         }
-                }
-                else if (rp == null)
-                {
-                    MessageBox.Show(string.Format("Neplatný evidenční bod :{0}", RegistrationPointCode));
-                    return;
                 }
                 else
                 {
