@@ -7,7 +7,7 @@ using Spring.Context.Support;
 namespace ISFactory.Tests
 {
     /// <summary>
-    /// The program's Spring context, built once for the test run from src/App.config, seeded as src/Program.cs.cs
+    /// The program's Spring context, built once for the test run from src/App.config, seeded as src/Program.cs
     /// seeds it at start: every prefabricate, then the test filler.
     /// </summary>
     public static class TestContext

@@ -19,7 +19,7 @@ using Xunit;
 
 namespace ISFactory.Tests.App
 {
-    /// <summary>The start as src/Program.cs.cs runs it: seeding, login, the main window's menu, and the security and file forms.</summary>
+    /// <summary>The start as src/Program.cs runs it: seeding, login, the main window's menu, and the security and file forms.</summary>
     public class StartTests
     {
         [Fact]
