@@ -42,7 +42,7 @@ namespace ISFactory_nHib
 
             // Tag must hold an ISModule; designer items carry a string Tag, and clicking one
             // throws InvalidCastException here.
-            String formIdentifier = ((ISModule)item.Tag).FormName.ToString();
+            String formIdentifier = ((ISModule)item.Tag).FormName;
 
             ShowISForm(formIdentifier);
         }

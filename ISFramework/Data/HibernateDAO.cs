@@ -125,7 +125,7 @@ namespace ISFramework.Data.Spring
                 switch (parameter.Kind)
                 {
                     case CriteriaKind.Equal:
-                        query.Add(value == null ? (ICriterion)Restrictions.IsNull(property) : Restrictions.Eq(property, value));
+                        query.Add(value == null ? Restrictions.IsNull(property) : Restrictions.Eq(property, value));
                         break;
                     case CriteriaKind.Like:
                         query.Add(type.ReturnedClass == typeof(string)

@@ -137,7 +137,6 @@ namespace ISFactory_nHib.Expedice
 
         void EditControllerProductionPartOrder_OnBindComplete(object sender, EventArgs e)
         {
-            int realQuantity = 0;
             IList<ProductionPartNumber> productionPartNumbers = ProductionPartNumberDAO.LoadByProductionPartOrder(EditControllerProductionPartOrder.Entity);
 
             // A null list leaves the real-quantity box showing the previous item's value, because
@@ -145,12 +144,11 @@ namespace ISFactory_nHib.Expedice
             if (productionPartNumbers == null)
                 return;
 
-            realQuantity = productionPartNumbers.Sum(productionPartNumber => productionPartNumber.QuantityOfProduced);
-            var quantity = EditControllerProductionPartOrder.Entity.Quantity;
+            int realQuantity = productionPartNumbers.Sum(productionPartNumber => productionPartNumber.QuantityOfProduced);
 
             // Example: batches producing 4 and 3 against a planned quantity of 7 give 7 >= 7, so
             // the item counts as produced; overproduction also counts.
-            bool allPartsProduced = realQuantity >= quantity;
+            bool allPartsProduced = realQuantity >= EditControllerProductionPartOrder.Entity.Quantity;
 
             // Only ever sets the checkbox, never clears it: a manually ticked item stays ticked
             // even when produced quantity falls short.
@@ -183,7 +181,7 @@ namespace ISFactory_nHib.Expedice
             EditControllerProductionPartOrder.Bind(productionPartOrderSelected);
             // Refreshed after Bind so the unassigned list matches the newly bound item's
             // production part.
-            UnAssignedPartNumbersISDataGridView.LoadAll<ProductionPartOrder>();
+            UnAssignedPartNumbersISDataGridView.LoadAll<ProductionPartNumber>();
         }
 
         private void ProductionPartAddButton_Click(object sender, EventArgs e)
@@ -204,7 +202,7 @@ namespace ISFactory_nHib.Expedice
             EditControllerProductionPartOrder.Save();
 
             EditControllerProductionPartOrder.Bind();
-            UnAssignedPartNumbersISDataGridView.LoadAll<ProductionPartOrder>();
+            UnAssignedPartNumbersISDataGridView.LoadAll<ProductionPartNumber>();
         }
 
         /// <summary>
@@ -241,7 +239,7 @@ namespace ISFactory_nHib.Expedice
             // Rebinding triggers OnBindComplete, which recalculates the produced quantity after
             // the change.
             EditControllerProductionPartOrder.Bind();
-            UnAssignedPartNumbersISDataGridView.LoadAll<ProductionPartOrder>();
+            UnAssignedPartNumbersISDataGridView.LoadAll<ProductionPartNumber>();
         }
     }
 }

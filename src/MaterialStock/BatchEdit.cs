@@ -100,7 +100,7 @@ namespace ISFactory_nHib.MaterialStock
         /// </summary>
         protected IList RegistrationPointISDropDownList_OnLoadAll(ISFramework.Windows.Controls.Interface.ILoadAll sender, EventArgs eventArgs)
         {
-            return (IList)RegistrationPointDAO.LoadWithMachine(false);
+            return RegistrationPointDAO.LoadWithMachine(false);
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ISFactory.Data.ProductionParts;
 using ISFactory.Model.ProductionParts;
 using ISFramework.Windows.Controls.Controllers;
-using ISFramework.Windows.Controls.Interface;
 
 namespace ISFactory_nHib.ProductionParts
 {
@@ -37,13 +36,13 @@ namespace ISFactory_nHib.ProductionParts
             EditController = new EditController<ProductionPartPackaging>( ProductionPartPackagingDAO, this );
 
             // rucne pridam IBindable controly
-            EditController.AddIBindable( ( IBindable )NameISTextBox );
-            EditController.AddIBindable( ( IBindable )DescriptionISTextBox );
-            EditController.AddIBindable( ( IBindable )ProductionPartTypeISDropDownList );
+            EditController.AddIBindable( NameISTextBox );
+            EditController.AddIBindable( DescriptionISTextBox );
+            EditController.AddIBindable( ProductionPartTypeISDropDownList );
             // Parts quantity is required; the designer limits it and both weights to 0..10000.
-            EditController.AddIBindable( ( IBindable )PartsQuantityISNumericUpDown );
-            EditController.AddIBindable( ( IBindable )WeightNettoISNumericUpDown );
-            EditController.AddIBindable( ( IBindable )WeightBruttoISNumericUpDown );
+            EditController.AddIBindable( PartsQuantityISNumericUpDown );
+            EditController.AddIBindable( WeightNettoISNumericUpDown );
+            EditController.AddIBindable( WeightBruttoISNumericUpDown );
 
             // nastaveni editacnich tlacitek
             EditController.ButtonsEditUserControl = buttonsEditUserControl;

@@ -114,7 +114,7 @@ namespace ISFactory_nHib.ProductionPlanning
 			{
 				// Converting decimal to float can round values with many digits. For example,
 				// 1.23456 is stored as the nearest float, not exactly.
-				return (float)((System.Windows.Forms.NumericUpDown)QuantityOfUnitsISNumericUpDown).Value;
+				return (float)QuantityOfUnitsISNumericUpDown.Value;
 			}
 		}
 
@@ -124,10 +124,10 @@ namespace ISFactory_nHib.ProductionPlanning
 
 			// explicitne nastavene OnChange pro ISDropDownList - eventy se ISFO.Framework nenaloaduji
 
-			((System.Windows.Forms.ComboBox)MaterialConsumptionTypeISDropDownList.ISDropDownListInternal).SelectedIndexChanged += new EventHandler(MaterialConsumptionTypeISDropDownList_SelectedIndexChanged);
-			((System.Windows.Forms.ComboBox)ProductionPartISDropDownList.ISDropDownListInternal).SelectedIndexChanged += new EventHandler(ISDropDownList_SelectedIndexChanged);
-			((System.Windows.Forms.ComboBox)RegistrationPointISDropDownList.ISDropDownListInternal).SelectedIndexChanged += new EventHandler(ISDropDownList_SelectedIndexChanged);
-			((System.Windows.Forms.ComboBox)CompanyISDropDownList.ISDropDownListInternal).SelectedIndexChanged += new EventHandler(ISDropDownList_SelectedIndexChanged);
+			MaterialConsumptionTypeISDropDownList.ISDropDownListInternal.SelectedIndexChanged += new EventHandler(MaterialConsumptionTypeISDropDownList_SelectedIndexChanged);
+			ProductionPartISDropDownList.ISDropDownListInternal.SelectedIndexChanged += new EventHandler(ISDropDownList_SelectedIndexChanged);
+			RegistrationPointISDropDownList.ISDropDownListInternal.SelectedIndexChanged += new EventHandler(ISDropDownList_SelectedIndexChanged);
+			CompanyISDropDownList.ISDropDownListInternal.SelectedIndexChanged += new EventHandler(ISDropDownList_SelectedIndexChanged);
 
 			// vychozi hodnoty - naplneni pri editaci stavajiciho
 			if (!IsNew)

@@ -1022,7 +1022,7 @@ namespace ISFactory_nHib.ProductionPlanning
         /// <param name="eventArgs">Arguments for event which optionally can be initialized.</param>
         protected System.Collections.IList EvidencniBodISDropDownList_OnLoadAll(ISFramework.Windows.Controls.Interface.ILoadAll sender, System.EventArgs eventArgs)
         {
-            return (System.Collections.IList)RegistrationPointDAO.LoadWithMachineAndWithConsume(true, true);
+            return RegistrationPointDAO.LoadWithMachineAndWithConsume(true, true);
         }
 
         #endregion

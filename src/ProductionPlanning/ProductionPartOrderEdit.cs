@@ -13,7 +13,6 @@ using ISFramework.Windows.Controls.Utils;
 using ISFramework.Windows.Controls.Controllers;
 using ISFramework.Windows.Controls.Interface;
 using ISFramework.Windows.Forms;
-using IButtonsEditUserControl = ISFramework.Windows.Controls.Interface.IButtonsEditUserControl;
 using ISFramework.Windows.Controls;
 using ISFramework.Model.Common;
 using ISFactory.Business.ProductionPlanning;
@@ -88,7 +87,7 @@ namespace ISFactory_nHib.ProductionPlanning {
 			EditController = new EditController<ProductionPartOrder>(ProductionPartOrderDAO, this);
 			EditController.AddIBindable(ProductionPartISDropDownList);
 			EditController.AddIBindable(QuantityToProduceISNumericUpDown);
-			EditController.ButtonsEditUserControl = (IButtonsEditUserControl)buttonsEditUserControl;
+			EditController.ButtonsEditUserControl = buttonsEditUserControl;
 			EditController.Bind();
 
 			ProductionPartISDropDownList.DoSuppressEvents = false;

@@ -47,12 +47,11 @@ namespace ISFactory_nHib.ProductionPlanning
         }
 
         /// <summary>
-        /// Supplies the company dropdown list. Its result is cast to IList, so
-        /// GetRelatedCustomersOfHomeCompany must return something that implements IList.
+        /// Supplies the company dropdown list with the home company's related customers.
         /// </summary>
         protected IList CompanyISDropDownList_OnLoadAll(ILoadAll sender, System.EventArgs eventArgs)
         {
-            return (IList)CompanyBC.GetRelatedCustomersOfHomeCompany();
+            return CompanyBC.GetRelatedCustomersOfHomeCompany();
         }
     }
 }

@@ -47,12 +47,11 @@ namespace ISFactory_nHib.ScanProfiles
         }
 
         /// <summary>
-        /// Supplies the company choices: the suppliers related to the company, cast to IList for
-        /// the dropdown.
+        /// Supplies the company choices: the home company's suppliers.
         /// </summary>
         private IList FirmaISDropDownList_OnLoadAll(ILoadAll sender, EventArgs eventArgs)
         {
-            return (IList)CompanyBC.GetRelatedSuppliersFromOfCompany();
+            return CompanyBC.GetRelatedSuppliersFromOfCompany();
         }
     }
 }
