@@ -98,8 +98,8 @@ namespace ISFactory_nHib.Inventura
         }
 
         /// <summary>
-        /// Returns the entity unchanged; the handler only refreshes visibility after a save assigns
-        /// a key.
+        /// Returns the entity unchanged; the handler only refreshes visibility before the store. The
+        /// refresh after a save assigns a key comes from OnBindComplete.
         /// </summary>
         protected ISFactory.Model.StockTaking.StockTaking EditController_OnSave(ISFactory.Model.StockTaking.StockTaking stockTaking)
         {

@@ -28,7 +28,7 @@ namespace ISFactory_nHib.ProductionDescription
         /// Grid listy
         /// </summary>
         private ISFramework.Windows.Controls.ISDataGridView isDataGridView;
-        #region inner class
+        #region Properties
         /// <summary>
         /// Kontroler listy, odpowiada za jej obsluge.
         /// </summary>
