@@ -77,15 +77,14 @@ using Spring.Data.NHibernate.Support;
                 Utils.RegistrationPoint = rp;
 
                 // nastaveni default company
-                ICompanyDAO ciDAO = CompanyDAO;
                 CriteriaParameters cp = new CriteriaParameters();
                 cp.Add(new CriteriaParameter("IsDefault", true));
                 // Only the first company flagged IsDefault becomes the home company. If none is
                 // flagged, Utils.HomeCompany keeps whatever value it already had.
-                var rspList = ciDAO.LoadFilter(cp);
-                if (rspList.Count > 0)
+                var defaultCompanies = CompanyDAO.LoadFilter(cp);
+                if (defaultCompanies.Count > 0)
                 {
-                    Utils.HomeCompany = rspList[0];
+                    Utils.HomeCompany = defaultCompanies[0];
                 }
 
                 Utils.LoggedUser = user;
@@ -97,7 +96,7 @@ using Spring.Data.NHibernate.Support;
             }
 
             // Closing the main window also closes this hidden sign-in form.
-            MainForm.Disposed += (e, a) =>
+            MainForm.Disposed += (sender, args) =>
                                       {
                                           this.Close();
                                       };

@@ -95,7 +95,7 @@ namespace ISFactory_nHib.Party
         /// Shared completion handler for the address, contact and person lists; it ignores the
         /// action and the result.
         /// </summary>
-        private void ListControllerCompleted(ButtonAction buttonAction, object fine)
+        private void ListControllerCompleted(ButtonAction buttonAction, object result)
         {
             // Rebinding the current entity refreshes every bound control, so the grids show the
             // change just made through a sub-form.
@@ -107,23 +107,23 @@ namespace ISFactory_nHib.Party
             // The person-in-company sub-form receives the edited company under this key.
             // Hashtable.Add throws if the key is already present, so the passed table must not
             // already hold it.
-            parameters.Add("EditedCompanyKey", EditController.Entity);
+            parameters.Add(PersonInCompanyEdit.EditedCompanyKey, EditController.Entity);
         }
 
-        private void RelatedCompaniesListControllerCompleted(ButtonAction buttonAction, object fine)
+        private void RelatedCompaniesListControllerCompleted(ButtonAction buttonAction, object result)
         {
-            // A cancelled or empty sub-form completion arrives with fine null; nothing is attached
-            // and the record is not reloaded.
-            if (fine == null)
+            // A cancelled or empty sub-form completion arrives with a null result; nothing is
+            // attached and the record is not reloaded.
+            if (result == null)
                 return;
 
-            CompanyToCompanyRelation relation = fine as CompanyToCompanyRelation;
+            CompanyToCompanyRelation relation = result as CompanyToCompanyRelation;
             // The relation from the sub-form is pointed back at the company being edited before
-            // the reload, so it belongs to this record. A fine of any other type becomes null here
-            // and this line throws.
+            // the reload, so it belongs to this record. A result of any other type becomes null
+            // here and this line throws.
             relation.Company = EditController.Entity;
 
-            ListControllerCompleted(buttonAction, fine);
+            ListControllerCompleted(buttonAction, result);
         }
 
         protected override void Dispose(bool disposing)

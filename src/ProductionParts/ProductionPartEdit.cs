@@ -192,7 +192,7 @@ namespace ISFactory_nHib.ProductionParts
             }
         }
 
-        private void PruchodFilterController_FilterCompleted(IList<PackageRegistrationPointPass> fineList)
+        private void PruchodFilterController_FilterCompleted(IList<PackageRegistrationPointPass> passes)
         {
             // With the chart switched off, the graph is hidden and the timelines are not computed.
             if (!ShowGraphCheckBox.Checked)
@@ -212,8 +212,8 @@ namespace ISFactory_nHib.ProductionParts
                 case ChainActionNames.Material:
                 case ChainActionNames.Batch:
                 case ChainActionNames.Package:
-                    ISFramework.Windows.Controls.Graphics.TimeLine naskladneniTimeLine = PackageBC.GetTimeLineNaskladneni(fineList);
-                    ISFramework.Windows.Controls.Graphics.TimeLine pruchodyTimeLine = PackageBC.GetTimeLinePruchodu(fineList);
+                    ISFramework.Windows.Controls.Graphics.TimeLine naskladneniTimeLine = PackageBC.GetTimeLineNaskladneni(passes);
+                    ISFramework.Windows.Controls.Graphics.TimeLine pruchodyTimeLine = PackageBC.GetTimeLinePruchodu(passes);
                     ISFramework.Windows.Controls.Graphics.TimeLine zbyvajiciTimeLine = PackageBC.CreateTimeLineZbyvajiciNaSklade(naskladneniTimeLine, pruchodyTimeLine);
                     // pridat do grafu
                     TimeLineGraph.AddTimeLine(naskladneniTimeLine, System.Drawing.Color.Red, "Naskladnění");
@@ -414,9 +414,9 @@ namespace ISFactory_nHib.ProductionParts
             // The handler is shared by the three cascade lists. The Tag picks the level.
             var ddl = (ISDropDownList02)sender;
 
-            // next level
-            LastChainAction = (ChainActionNames)ddl.Tag;
             // Recorded so the chart knows which level the filter came from.
+            LastChainAction = (ChainActionNames)ddl.Tag;
+            // next level
             var ddlNext = PassesDropDownListChain[LastChainAction];
 
             if (ddlNext == null)

@@ -698,7 +698,7 @@ namespace ISFactory_nHib.ProductionPlanning
             MaterialConsumtionISDataGridView.SetColumnsVisible(MaterialConsumptionVisibleColumns);
             EnteredPackagesISDataGridView.ColumnVisibleKey = false;
 
-            ToolsISDropDownList.OnLoadAll += delegate(ILoadAll bc, EventArgs args)
+            ToolsISDropDownList.OnLoadAll += delegate(ILoadAll sender, EventArgs args)
             {
                 return (IList)ToolDAO.GetParentTools();
             };
@@ -743,16 +743,16 @@ namespace ISFactory_nHib.ProductionPlanning
             SuitablePackagesISDataGridView.ColumnsDefaultVisibility = true;
             SuitablePackagesListController = new ListController<UsedPackage>(null, this);
             SuitablePackagesListController.ISDataGridView = SuitablePackagesISDataGridView;
-            SuitablePackagesISDataGridView.OnLoadAll += delegate(ILoadAll bl, EventArgs args) { 
+            SuitablePackagesISDataGridView.OnLoadAll += delegate(ILoadAll sender, EventArgs args) { 
                 
                 // Rows are projected in the same order as PackagesToConsume. The double-click
                 // handler below relies on this order to map a row index back to a list item.
-                return PackagesToConsume.Select(selector =>      
+                return PackagesToConsume.Select(usedPackage =>      
                     new
                     {
-                        Material = selector.Package.Batch.Material,
-                        Package = selector.Package,
-                        MaterialConsumption = selector.MaterialConsumption
+                        Material = usedPackage.Package.Batch.Material,
+                        Package = usedPackage.Package,
+                        MaterialConsumption = usedPackage.MaterialConsumption
                     }).ToList(); 
             
             };
@@ -768,7 +768,7 @@ namespace ISFactory_nHib.ProductionPlanning
             EnteredPackagesISDataGridView.ColumnVisibleKey = false;
             EnteredPackageListController = new ListController<UsedPackage>(null, this);
             EnteredPackageListController.ISDataGridView = EnteredPackagesISDataGridView;
-            EnteredPackagesISDataGridView.OnLoadAll += delegate(ILoadAll bn, EventArgs args)
+            EnteredPackagesISDataGridView.OnLoadAll += delegate(ILoadAll sender, EventArgs args)
             {
                 return EnteredPackages.ToList();
             };
@@ -777,12 +777,12 @@ namespace ISFactory_nHib.ProductionPlanning
             UsedToolsISDatagridView.ColumnVisibleKey = false;
             UsedToolsListController = new ListController<Tool>(null, this);
             UsedToolsListController.ISDataGridView = UsedToolsISDatagridView;
-            UsedToolsISDatagridView.OnLoadAll += delegate(ILoadAll bo, EventArgs args)
+            UsedToolsISDatagridView.OnLoadAll += delegate(ILoadAll sender, EventArgs args)
             {
                 return UsedTools.ToList();
             };
 
-            ResponsiblePersonISDropDownList.OnLoadAll += delegate(ILoadAll bp, EventArgs args){
+            ResponsiblePersonISDropDownList.OnLoadAll += delegate(ILoadAll sender, EventArgs args){
 
                 CriteriaParameters cp = new CriteriaParameters();
 
@@ -934,9 +934,9 @@ namespace ISFactory_nHib.ProductionPlanning
             // Picks a suitable-package entry for this code whose material consumption has no
             // entered package yet. Each material consumption therefore takes at most one entered
             // package, and a code with no free consumption is rejected.
-            var isAllowedPackage = PackagesToConsume.Where(predicate => predicate.Package.Key == enteredPackage.Key).FirstOrDefault(predicate => EnteredPackages.Where(_predicate => _predicate.MaterialConsumption.Key == predicate.MaterialConsumption.Key).FirstOrDefault() == null );
+            var suitablePackage = PackagesToConsume.Where(suitable => suitable.Package.Key == enteredPackage.Key).FirstOrDefault(suitable => EnteredPackages.Where(entered => entered.MaterialConsumption.Key == suitable.MaterialConsumption.Key).FirstOrDefault() == null );
 
-            if (isAllowedPackage == null)
+            if (suitablePackage == null)
             {
                 MessageBox.Show("Balení nelze použít","Chyba!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -945,7 +945,7 @@ namespace ISFactory_nHib.ProductionPlanning
             UsedPackage package = new UsedPackage { 
                 Package = enteredPackage,
                 QuantityOfUnits = quantityOfUnits,
-                MaterialConsumption = isAllowedPackage.MaterialConsumption
+                MaterialConsumption = suitablePackage.MaterialConsumption
             };
 
             // Rejects a package that has already been entered, even for a different consumption.
@@ -1098,10 +1098,10 @@ namespace ISFactory_nHib.ProductionPlanning
                 return;
             }
 
-            UsedPackages notInitItems  = ProductionWorkFlowBC.UpdateProductionWorkFlow(EditController.Entity, EnteredPackages, UsedTools);
+            UsedPackages updateResults = ProductionWorkFlowBC.UpdateProductionWorkFlow(EditController.Entity, EnteredPackages, UsedTools);
 
             // Only OK counts as success here. Any other result leaves the form open.
-            UsedPackages errors = notInitItems.GetByResultNotContained(ProductionWorkFlowBC.UpdateProductionWorkFlowResult.OK);
+            UsedPackages errors = updateResults.GetByResultNotContained(ProductionWorkFlowBC.UpdateProductionWorkFlowResult.OK);
 
             if (errors.Count() > 0)
             {

@@ -96,32 +96,32 @@ namespace ISFactory_nHib.Tisky
 
         private void EditController_OnBind(object sender, EventArgs e)
         {
-            ProductionPartNumber ProductionPartNumber =
+            ProductionPartNumber productionPartNumber =
                 EditController.Entity;
             // Each step dereferences the loaded entity's navigation chain without null checks; a
             // record lacking packaging or an order throws here.
             ProductionPartISDropDownList.FormParameterValue =
-                ProductionPartNumber.ProductionPart;
+                productionPartNumber.ProductionPart;
             // Only the first registration-point pass supplies the batch; an empty pass list throws
             // here rather than leaving the field blank.
             BatchNumberISTextBox.FormParameterValue =
-                ProductionPartNumber.PackageRegistrationPointPasses[0]
+                productionPartNumber.PackageRegistrationPointPasses[0]
                     .Package
                     .Batch;
             // Net and gross weights come from the part's packaging definition, not from measured
             // values on the record.
             WeightNettoISNumericUpDown.FormParameterValue =
-                ProductionPartNumber
+                productionPartNumber
                     .ProductionPart
                     .ProductionPartPackaging
                     .WeightNetto;
             WeightBruttoISNumericUpDown.FormParameterValue =
-                ProductionPartNumber.ProductionPart
+                productionPartNumber.ProductionPart
                     .ProductionPartPackaging
                     .WeightBrutto;
             // The piece count is the whole order quantity; the control caps input at 10000.
             QuaintityOfUnitsISNumericUpDown.FormParameterValue =
-                ProductionPartNumber.ProductionPartOrder
+                productionPartNumber.ProductionPartOrder
                     .Quantity;
             // The crate count is always reset to zero on bind, so it must be entered by hand
             // before printing.
@@ -130,20 +130,20 @@ namespace ISFactory_nHib.Tisky
             // The pallet number field is filled from the first pass's delivery note number, not
             // from a separate pallet value.
             PalletNumberISTextBox.FormParameterValue =
-                ProductionPartNumber.PackageRegistrationPointPasses[0]
+                productionPartNumber.PackageRegistrationPointPasses[0]
                     .Package
                     .DeliveryNoteNumber;
             OrderNumberISTextBox.FormParameterValue =
-                ProductionPartNumber.ProductionPartOrder.Order.Number;
+                productionPartNumber.ProductionPartOrder.Order.Number;
         }
 
         /// <summary>
         /// Keys are the parameter names the label layout expects; renaming one breaks that field on
         /// the printed label.
         /// </summary>
-        private Hashtable PrintContainer_OnPrint()
+        private Hashtable GetPrintParameters()
         {
-            Hashtable Parameters =
+            return
                 new Hashtable
                 {
                     {
@@ -184,15 +184,13 @@ namespace ISFactory_nHib.Tisky
                         QuaintityOfUnitsISNumericUpDown.FormParameterValue
                     }
                 };
-
-            return Parameters;
         }
 
-        // The Tisk button prints the values of PrintContainer_OnPrint() on the label printer.
+        // The Tisk button prints the values of GetPrintParameters() on the label printer.
         private void TiskButton_Click(object sender, EventArgs e)
         {
             System.Collections.Generic.Dictionary<string, string> values = new System.Collections.Generic.Dictionary<string, string>();
-            foreach (DictionaryEntry entry in PrintContainer_OnPrint()) values[(string)entry.Key] = Convert.ToString(entry.Value);
+            foreach (DictionaryEntry entry in GetPrintParameters()) values[(string)entry.Key] = Convert.ToString(entry.Value);
             ((ISFramework.Windows.Controls.Interface.IPrint)Spring.Context.Support.ContextRegistry.GetContext().GetObject("LabelPrinter")).Print(values);
         }
 

@@ -98,7 +98,7 @@ namespace ISFactory_nHib.Tisky
             // PrintController must be assigned before OnLoad runs, because it is dereferenced
             // here.
             PrintController.PrintButton = TiskButton;
-            PrintController.OnPrint += new PrintController<ProductionPart>.PrintControllerEventHandler(PrintContainer_OnPrint);
+            PrintController.OnPrint += new PrintController<ProductionPart>.PrintControllerEventHandler(PrintController_OnPrint);
             PrintController.AddIBindable(ProductionPartISDropDownList);
             PrintController.AddIBindable(ExternalCodeISTextBox);
             PrintController.AddIBindable(IndexISTextBox);
@@ -179,7 +179,7 @@ namespace ISFactory_nHib.Tisky
         /// Passes the key of the selected production part to the print.
         /// </summary>
         /// <param name="inputValues">values of input parameters for print</param>
-        private void PrintContainer_OnPrint(Dictionary<string, string> inputValues)
+        private void PrintController_OnPrint(Dictionary<string, string> inputValues)
         {
             // Passes the part's key under the dropdown's parameter name instead of the display
             // text. The value from the dropdown is cast directly, with no check for a missing

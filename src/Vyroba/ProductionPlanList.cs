@@ -34,7 +34,7 @@ namespace ISFactory_nHib.Vyroba
         protected EditController<ProductionPlan> EditController { get; set; }
 
         /// <summary>
-        /// Data access object pro <see cref="ISFactory.Model.ProductionPlanning.ProductionPlanning.ProductionPlan">operační plán produkce</see> .
+        /// Data access object pro <see cref="ISFactory.Model.ProductionPlanning.ProductionPlan">operační plán produkce</see> .
         /// </summary>
         public IProductionPlanDAO ProductionPlanDAO { get; set; }
 
@@ -160,8 +160,8 @@ namespace ISFactory_nHib.Vyroba
         /// <returns>Seznam načtených objektů.</returns>
         protected IList isDataGridView_OnLoadAll(ISFramework.Windows.Controls.Interface.ILoadAll sender, EventArgs eventArgs)
         {
-            // Only plans for the current registration point are listed, filtered by the given
-            // code.
+            // Only plans for the current registration point are listed, leaving out those already
+            // in the produced state "SVP-V".
             return ProductionPlanDAO.LoadForProduction(Utils.RegistrationPoint, "SVP-V");
         }
 
@@ -294,8 +294,8 @@ namespace ISFactory_nHib.Vyroba
             this.VyrabenyDilLabel = new System.Windows.Forms.Label();
             this.PocetKVyrobeniLabel = new System.Windows.Forms.Label();
             this.ZarizeniLabel = new System.Windows.Forms.Label();
-            this.DatumVyrizeniLabel = new System.Windows.Forms.Label();
-            this.FirmaLabel = new System.Windows.Forms.Label();
+            this.DatumVytvoreniLabel = new System.Windows.Forms.Label();
+            this.StavLabel = new System.Windows.Forms.Label();
             this.CisloLabel = new System.Windows.Forms.Label();
             this.VyrabetButton = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.isDataGridView)).BeginInit();
@@ -366,8 +366,8 @@ namespace ISFactory_nHib.Vyroba
             this.panel1.Controls.Add(this.VyrabenyDilLabel);
             this.panel1.Controls.Add(this.PocetKVyrobeniLabel);
             this.panel1.Controls.Add(this.ZarizeniLabel);
-            this.panel1.Controls.Add(this.DatumVyrizeniLabel);
-            this.panel1.Controls.Add(this.FirmaLabel);
+            this.panel1.Controls.Add(this.DatumVytvoreniLabel);
+            this.panel1.Controls.Add(this.StavLabel);
             this.panel1.Controls.Add(this.CisloLabel);
             this.panel1.Location = new System.Drawing.Point(390, 12);
             this.panel1.Name = "panel1";
@@ -587,25 +587,25 @@ namespace ISFactory_nHib.Vyroba
             this.ZarizeniLabel.TabIndex = 22;
             this.ZarizeniLabel.Text = "Zařízení";
             // 
-            // DatumVyrizeniLabel
+            // DatumVytvoreniLabel
             // 
-            this.DatumVyrizeniLabel.AutoSize = true;
-            this.DatumVyrizeniLabel.Enabled = false;
-            this.DatumVyrizeniLabel.Location = new System.Drawing.Point(3, 56);
-            this.DatumVyrizeniLabel.Name = "DatumVyrizeniLabel";
-            this.DatumVyrizeniLabel.Size = new System.Drawing.Size(87, 13);
-            this.DatumVyrizeniLabel.TabIndex = 20;
-            this.DatumVyrizeniLabel.Text = "Datum vytvoření";
+            this.DatumVytvoreniLabel.AutoSize = true;
+            this.DatumVytvoreniLabel.Enabled = false;
+            this.DatumVytvoreniLabel.Location = new System.Drawing.Point(3, 56);
+            this.DatumVytvoreniLabel.Name = "DatumVytvoreniLabel";
+            this.DatumVytvoreniLabel.Size = new System.Drawing.Size(87, 13);
+            this.DatumVytvoreniLabel.TabIndex = 20;
+            this.DatumVytvoreniLabel.Text = "Datum vytvoření";
             // 
-            // FirmaLabel
+            // StavLabel
             // 
-            this.FirmaLabel.AutoSize = true;
-            this.FirmaLabel.Enabled = false;
-            this.FirmaLabel.Location = new System.Drawing.Point(3, 32);
-            this.FirmaLabel.Name = "FirmaLabel";
-            this.FirmaLabel.Size = new System.Drawing.Size(29, 13);
-            this.FirmaLabel.TabIndex = 19;
-            this.FirmaLabel.Text = "Stav";
+            this.StavLabel.AutoSize = true;
+            this.StavLabel.Enabled = false;
+            this.StavLabel.Location = new System.Drawing.Point(3, 32);
+            this.StavLabel.Name = "StavLabel";
+            this.StavLabel.Size = new System.Drawing.Size(29, 13);
+            this.StavLabel.TabIndex = 19;
+            this.StavLabel.Text = "Stav";
             // 
             // CisloLabel
             // 
@@ -656,7 +656,7 @@ namespace ISFactory_nHib.Vyroba
         private System.ComponentModel.IContainer components;
 
         /// <summary>
-        /// Operations datagridview.
+        /// Production plans datagridview.
         /// </summary>
         private ISFramework.Windows.Controls.ISDataGridView isDataGridView;
 
@@ -675,8 +675,8 @@ namespace ISFactory_nHib.Vyroba
         private System.Windows.Forms.Label VyrabenyDilLabel;
         private System.Windows.Forms.Label PocetKVyrobeniLabel;
         private System.Windows.Forms.Label ZarizeniLabel;
-        private System.Windows.Forms.Label DatumVyrizeniLabel;
-        private System.Windows.Forms.Label FirmaLabel;
+        private System.Windows.Forms.Label DatumVytvoreniLabel;
+        private System.Windows.Forms.Label StavLabel;
         private System.Windows.Forms.Label CisloLabel;
         private System.Windows.Forms.Button VyrabetButton;
         private ISFramework.Windows.Controls.ISDateTimePicker DateOfCreationISDateTimePicker;

@@ -26,7 +26,6 @@ using ISFramework.Business;
 using ISFactory.Model.Production;
 
 namespace ISFactory_nHib._Test {
-    using Party = ISFactory.Model.Party.Party;
     public class Filler {
         public bool DoFill { get; set; }
         public bool DoFillDefault { get; set; }
@@ -128,16 +127,16 @@ namespace ISFactory_nHib._Test {
         /// arrays leave the lists empty instead of null.
         /// </summary>
         private Company CreateCompany(string name, bool isDomaci, Address[] adresy, Contact[] kontakty) {
-            Company f1 = new Company();
-            f1.Name = name;
-            f1.IsDefault = isDomaci;
-            ((Party) f1).Addresses = new List<Address>();
-            ((Party) f1).Contacts = new List<Contact>();
-            f1.RelatedCompanies = new List<CompanyToCompanyRelation>();
+            Company company = new Company();
+            company.Name = name;
+            company.IsDefault = isDomaci;
+            company.Addresses = new List<Address>();
+            company.Contacts = new List<Contact>();
+            company.RelatedCompanies = new List<CompanyToCompanyRelation>();
             // The cast is valid because Addresses was assigned a List just above.
-            if (adresy != null) ((List<Address>) ((Party) f1).Addresses).AddRange(adresy);
-            if (kontakty != null) ((List<Contact>) ((Party) f1).Contacts).AddRange(kontakty);
-            return CompanyDAO.SaveOrUpdateAndReload(f1);
+            if (adresy != null) ((List<Address>) company.Addresses).AddRange(adresy);
+            if (kontakty != null) ((List<Contact>) company.Contacts).AddRange(kontakty);
+            return CompanyDAO.SaveOrUpdateAndReload(company);
         }
 
         private Address CreateAddress(string name, string typAdresy) {
@@ -217,8 +216,7 @@ namespace ISFactory_nHib._Test {
             }
             nastroj.Name = name;
             nastroj.Code = kod;
-            var saveOrUpdateAndReload = ToolDAO.SaveOrUpdateAndReload(nastroj);
-            return saveOrUpdateAndReload;
+            return ToolDAO.SaveOrUpdateAndReload(nastroj);
         }
 
         /// <summary>
@@ -388,8 +386,8 @@ namespace ISFactory_nHib._Test {
             // are built on it here.
             ProductionPart productionPart = ProductionPartDAO.LoadByKey("VD001");
 
-            Project projectConnector = CreateProjekt("111", "D123", "FirmaToFirmaRelationTypOdberatelURI", "blablabla");
-            Order objednavka = CreateObjednavka(1, projectConnector);
+            Project project = CreateProjekt("111", "D123", "FirmaToFirmaRelationTypOdberatelURI", "blablabla");
+            Order objednavka = CreateObjednavka(1, project);
             ProductionPartOrder objednavkaVD001 = CreateObjednavkaVyrabenehoDilu(objednavka, productionPart, 1);
 
             CreateSpotrebaMaterialu("VD001", "EBV-001", "M001", 1, 
@@ -526,10 +524,10 @@ namespace ISFactory_nHib._Test {
             prof.Company = dodavatel;
             prof.Name = profilName;
             prof = ProfileDAO.SaveOrUpdateAndReload(prof);
-            IList<PackageMapping> providedReadResults = PackageMappingDAO.LoadAll();
+            IList<PackageMapping> packageMappings = PackageMappingDAO.LoadAll();
             
             Operation op = new Operation();
-            op.PackageMapping = providedReadResults[0];
+            op.PackageMapping = packageMappings[0];
             op.MaxLengthOfRead = 10;
             op.IndexOf = 0;
             op.Prefix = "E";
@@ -537,7 +535,7 @@ namespace ISFactory_nHib._Test {
             OperationDAO.SaveOrUpdate(op);
 
             op = new Operation();
-            op.PackageMapping = providedReadResults[1];
+            op.PackageMapping = packageMappings[1];
             op.MaxLengthOfRead = 10;
             op.IndexOf = 1;
             op.Prefix = "E";
@@ -545,7 +543,7 @@ namespace ISFactory_nHib._Test {
             OperationDAO.SaveOrUpdate(op);
 
             op = new Operation();
-            op.PackageMapping = providedReadResults[2];
+            op.PackageMapping = packageMappings[2];
             op.MaxLengthOfRead = 10;
             op.IndexOf = 2;
             op.Prefix = "E";
@@ -553,7 +551,7 @@ namespace ISFactory_nHib._Test {
             OperationDAO.SaveOrUpdate(op);
 
             op = new Operation();
-            op.PackageMapping = providedReadResults[3];
+            op.PackageMapping = packageMappings[3];
             op.MaxLengthOfRead = 10;
             op.IndexOf = 3;
             op.Prefix = "E";
