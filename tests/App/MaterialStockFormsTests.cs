@@ -442,7 +442,7 @@ namespace ISFactory.Tests.App
                 Ui.Find<ISTextBox>(dialog, "NoteISTextBox").Text = note;
                 EditButtons(dialog).SaveButton.PerformClick();
                 Ui.Find<TabControl>(dialog, "tabControl1").SelectedIndex = 1;
-                Select(dialog, ofMaterial ? "MaterialISDropDownList" : "ProductionPartISDropDownList", ofMaterial ? (object)material : part);
+                Select(dialog, ofMaterial ? "MaterialISDropDownList" : "ProductionPartISDropDownList", ofMaterial ? material : part);
                 Click(dialog, "CreateStockTakingItemsButton");
                 Click(dialog, "PrintButton");
                 Ui.Find<ISCheckBox>(dialog, "UzavrenaISCheckBox").Checked = ofMaterial;

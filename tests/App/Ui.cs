@@ -23,7 +23,7 @@ namespace ISFactory.Tests.App
             return form;
         }
 
-        /// <summary>Runs the message loop until it is idle.</summary>
+        /// <summary>Handles the pending messages, five times over.</summary>
         public static void Pump()
         {
             for (int i = 0; i < 5; i++)

@@ -139,7 +139,7 @@ namespace ISFactory.Tests
             Assert.Equal(2, TestContext.Get<ICompanyToCompanyRelationTypeDAO>("CompanyToCompanyRelationTypeDAO").LoadAll().Count);
             Assert.Equal(3, TestContext.Get<IContactTypeDAO>("ContactTypeDAO").LoadAll().Count);
             Assert.Equal(2, TestContext.Get<IPositionOfPersonInCompanyDAO>("PositionOfPersonInCompanyDAO").LoadAll().Count);
-            Assert.Single(TestContext.Get<IUserDAO>("UserDAO").LoadAll(), user => user.Login == "isfactory");
+            Assert.Single(TestContext.Get<IUserDAO>("UserDAO").LoadAll(), user => user.Login == UserDAO.DefaultLogin);
             Assert.Equal(UserDAO.SecurityTags.Length, TestContext.Get<IRuleApplicationDAO>("RuleApplicationDAO").LoadAll().Count(row => UserDAO.SecurityTags.Contains(row.Name)));
         }
     }
