@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ISFactory.Model.Production;
+using ISFactory.Business.Production;
 using ISFactory.Model.ProductionPlanning;
 using ISFramework.Windows.Forms;
 
@@ -50,8 +50,7 @@ namespace ISFactory_nHib.Vyroba
             if (plan != null)
             {
                 // What is left: the plan's quantity less what its part number already holds, produced and waste.
-                ProductionPartNumber number = plan.ProductionPartNumber;
-                int left = Math.Max(0, plan.QuanityToProduce - (number == null ? 0 : number.QuantityOfProduced + number.QuantityOfWasters));
+                int left = ProductionWorkFlowBC.QuantityLeft(plan);
                 PlanLabel.Text = string.Format("{0}: {1}, k vyrobení {2}", plan.Key, plan.ProductionPart, left);
                 QuantityNumericUpDown.Value = Math.Min(left, (int)QuantityNumericUpDown.Maximum);
             }

@@ -195,7 +195,7 @@ namespace ISFactory.Business.Production
         }
 
         /// <summary>The planned pieces not yet produced or scrapped.</summary>
-        private static int QuantityLeft(ProductionPlan productionPlan)
+        public static int QuantityLeft(ProductionPlan productionPlan)
         {
             if (productionPlan == null)
             {
